@@ -4,11 +4,6 @@ using System.Diagnostics;
 
 namespace Saving.Applications.shrlon.ws_sl_printcard_ctrl.DataSet1TableAdapters
 {
-    [global::System.ComponentModel.Designer("Microsoft.VSDesigner.DataSource.Design.TableAdapterDesigner, Microsoft.VSDesigner, Version=10.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.TableAdapter")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.ComponentModel.DataObjectAttribute(true)]
     public partial class LNCONTMASTERTableAdapter : global::System.ComponentModel.Component
     {
         /// <summary>
