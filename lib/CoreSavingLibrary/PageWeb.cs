@@ -114,6 +114,12 @@ namespace CoreSavingLibrary
             sqlca.Connect();
         }
 
+        /// <summary>On postback, takes a DataWindow back as it was rendered, with the user's edits.</summary>
+        public void RestoreContextDw(Sybase.DataWindow.Web.WebDataWindowControl dw)
+        {
+            dw.RestoreContext();
+        }
+
         /// <summary>Queues client script that runs once the page has loaded.</summary>
         public void SetOnLoadedScript(string script)
         {

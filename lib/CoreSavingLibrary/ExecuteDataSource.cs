@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Text;
+using DataLibrary;
+using MySqlConnector;
+
+namespace CoreSavingLibrary
+{
+    public enum ExecuteType
+    {
+        Insert,
+        Update
+    }
+
+    /// <summary>
+    /// Writes data sources to their TableName. AddFormView and AddRepeater put the statements for
+    /// the rows into SQL, beside any statement the page adds; Execute runs everything in SQL in one
+    /// transaction and leaves SQL as it is. Only the columns the table has are written, and rows
+    /// are found by the table's primary key, with the values the row was retrieved with.
+    /// </summary>
+    public class ExecuteDataSource
+    {
+        private PageWeb page;
+        private List<string> sql = new List<string>();
+
+        public ExecuteDataSource(PageWeb page)
+        {
+            this.page = page;
+        }
+
+        public List<string> SQL
+        {
+            get { return sql; }
+        }
+
+        /// <summary>Inserts the form's row, or updates it by its key.</summary>
+        public void AddFormView(DataSourceFormView ds, ExecuteType type)
+        {
+            TableColumns t = new TableColumns(ds.TableName);
+            DataRow row = ds.Table.Rows[0];
+            sql.Add(type == ExecuteType.Insert ? t.Insert(row) : t.Update(row));
+        }
+
+        /// <summary>Deletes the rows deleted from the list, updates the changed rows and inserts the new ones.</summary>
+        public void AddRepeater(DataSourceRepeater ds)
+        {
+            TableColumns t = new TableColumns(ds.TableName);
+            foreach (DataRow row in ds.Deleted)
+            {
+                sql.Add(t.Delete(row));
+            }
+            foreach (DataRow row in ds.Table.Rows)
+            {
+                if (row.RowState == DataRowState.Modified) sql.Add(t.Update(row));
+            }
+            foreach (DataRow row in ds.Table.Rows)
+            {
+                if (row.RowState == DataRowState.Added) sql.Add(t.Insert(row));
+            }
+        }
+
+        /// <summary>Runs every statement in SQL; if one fails, none stays written and the error is thrown.</summary>
+        public void Execute()
+        {
+            using (MySqlConnection con = Sta.Open(page.State.SsConnectionString))
+            using (MySqlTransaction tr = con.BeginTransaction())
+            {
+                foreach (string statement in sql)
+                {
+                    using (MySqlCommand cmd = new MySqlCommand(statement, con, tr))
+                    {
+                        cmd.ExecuteNonQuery();
+                    }
+                }
+                tr.Commit();
+            }
+        }
+
+        /// <summary>The columns and primary key of a database table, as the database names them.</summary>
+        private class TableColumns
+        {
+            private string name;
+            private List<string> columns = new List<string>();
+            private List<string> keys = new List<string>();
+
+            public TableColumns(string tableName)
+            {
+                DataTable dt = WebUtil.Query(WebUtil.SQLFormat(
+                    "select table_name, column_name from information_schema.columns where table_schema = database() and lower(table_name) = lower({0}) order by ordinal_position",
+                    tableName));
+                if (dt.Rows.Count == 0) throw new Exception("Table " + tableName + " not found");
+                name = dt.Rows[0]["table_name"].ToString();
+                foreach (DataRow r in dt.Rows)
+                {
+                    columns.Add(r["column_name"].ToString());
+                }
+                dt = WebUtil.Query(WebUtil.SQLFormat(
+                    "select column_name from information_schema.key_column_usage where table_schema = database() and table_name = {0} and constraint_name = 'PRIMARY' order by ordinal_position",
+                    name));
+                if (dt.Rows.Count == 0) throw new Exception("Table " + name + " has no primary key");
+                foreach (DataRow r in dt.Rows)
+                {
+                    keys.Add(r["column_name"].ToString());
+                }
+            }
+
+            /// <summary>An insert of the row's non-null values.</summary>
+            public string Insert(DataRow row)
+            {
+                List<object> args = new List<object>();
+                StringBuilder names = new StringBuilder();
+                StringBuilder values = new StringBuilder();
+                foreach (string c in columns)
+                {
+                    if (!Has(row, c) || row[c] == DBNull.Value) continue;
+                    names.Append(args.Count == 0 ? "" : ", ").Append(c);
+                    values.Append(args.Count == 0 ? "{" : ", {").Append(args.Count).Append("}");
+                    args.Add(row[c]);
+                }
+                return WebUtil.SQLFormat("insert into " + name + " (" + names + ") values (" + values + ")", args.ToArray());
+            }
+
+            /// <summary>An update of all the row's columns, keys included, where the key is as retrieved.</summary>
+            public string Update(DataRow row)
+            {
+                List<object> args = new List<object>();
+                StringBuilder set = new StringBuilder();
+                foreach (string c in columns)
+                {
+                    if (!Has(row, c)) continue;
+                    set.Append(args.Count == 0 ? "" : ", ").Append(c).Append(" = {").Append(args.Count).Append("}");
+                    args.Add(row[c]);
+                }
+                return WebUtil.SQLFormat("update " + name + " set " + set + Where(row, args), args.ToArray());
+            }
+
+            /// <summary>A delete of the row by its key; the row holds the values it was retrieved with.</summary>
+            public string Delete(DataRow row)
+            {
+                List<object> args = new List<object>();
+                return WebUtil.SQLFormat("delete from " + name + Where(row, args), args.ToArray());
+            }
+
+            private string Where(DataRow row, List<object> args)
+            {
+                DataRowVersion version = row.HasVersion(DataRowVersion.Original) ? DataRowVersion.Original : DataRowVersion.Default;
+                StringBuilder where = new StringBuilder();
+                foreach (string k in keys)
+                {
+                    if (!Has(row, k)) throw new Exception("Key column " + k + " of " + name + " is not in " + row.Table.TableName);
+                    where.Append(where.Length == 0 ? " where " : " and ").Append(k).Append(" = {").Append(args.Count).Append("}");
+                    args.Add(row[k, version]);
+                }
+                return where.ToString();
+            }
+
+            private static bool Has(DataRow row, string column)
+            {
+                return row.Table.Columns.Contains(column) && row.Table.Columns[column].Expression == "";
+            }
+        }
+    }
+}
