@@ -41,7 +41,7 @@ namespace CoreSavingLibrary
         private string clientName;
         private List<DataRow> deleted = new List<DataRow>();
         private bool registered;
-        private bool rowsChanged = true;
+        private bool rowsChanged;
 
         /// <summary>Name of the page's client function called when an input changes.</summary>
         public string EventItemChanged
