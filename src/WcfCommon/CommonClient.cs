@@ -91,11 +91,11 @@ namespace Saving.WcfCommon {
             return base.Channel.UpdateDataWindow(wsPass, xmlData, pblName, table, dwObjectName, application, rows);
         }
         
-        public int SaveReportExcel(string wsPass, Saving.WcfCommon.str_rptexcel astr_rptexcel) {
+        public int SaveReportExcel(string wsPass, Saving.WcfAccount.str_rptexcel astr_rptexcel) {
             return base.Channel.SaveReportExcel(wsPass, astr_rptexcel);
         }
         
-        public int SaveReportExcelEtn(string wsPass, Saving.WcfCommon.str_rptexcel astr_rptexcel) {
+        public int SaveReportExcelEtn(string wsPass, Saving.WcfAccount.str_rptexcel astr_rptexcel) {
             return base.Channel.SaveReportExcelEtn(wsPass, astr_rptexcel);
         }
         

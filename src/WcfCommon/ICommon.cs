@@ -2,6 +2,8 @@ using System;
 using System.Data;
 using System.ServiceModel;
 using DataLibrary;
+// The report-to-Excel contract (pbservice str_rptexcel) is the one the Account reference declares.
+using str_rptexcel = Saving.WcfAccount.str_rptexcel;
 namespace Saving.WcfCommon
 {
     /// <summary>

@@ -6,7 +6,7 @@ namespace Saving.WcfShrlon {
     public partial interface IShrlon {
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_proc_trnpayin", ReplyAction="http://tempuri.org/IShrlon/of_proc_trnpayinResponse")]
-        int of_proc_trnpayin(string wsPass, Saving.str_proctrnpayin astr_proctrnpayin);
+        int of_proc_trnpayin(string wsPass, Saving.WcfShrlon.str_proctrnpayin astr_proctrnpayin);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_chack_prncbal", ReplyAction="http://tempuri.org/IShrlon/of_chack_prncbalResponse")]
         int of_chack_prncbal(string wsPass, string as_deptaccount, decimal adc_chack_amt, ref short ai_pass, ref string ls_message);
@@ -18,7 +18,7 @@ namespace Saving.WcfShrlon {
         decimal[] Calloanpermisssurin(string wsPass, string as_coopid, string ls_loantype, decimal ldc_salary, decimal ldc_shrstkvalue, int li_time, string as_member_no, decimal li_timeage);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/RunSlyrconfirmbalance", ReplyAction="http://tempuri.org/IShrlon/RunSlyrconfirmbalanceResponse")]
-        int RunSlyrconfirmbalance(string wsPass, ref Saving.str_yrcfbal_proc astr_yrcfbal_proc, string application, string w_sheet_id);
+        int RunSlyrconfirmbalance(string wsPass, ref Saving.WcfShrlon.str_yrcfbal_proc astr_yrcfbal_proc, string application, string w_sheet_id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_buildcontno_reqloan", ReplyAction="http://tempuri.org/IShrlon/of_buildcontno_reqloanResponse")]
         int of_buildcontno_reqloan(string wsPass, ref string as_contno, string as_reqloan);
@@ -81,40 +81,40 @@ namespace Saving.WcfShrlon {
         decimal of_getloanintratemoney(string wsPass, string as_coopid, string as_intfixtab, System.DateTime ldtm_reqdate, decimal adc_money);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/Setloantypeinfo", ReplyAction="http://tempuri.org/IShrlon/SetloantypeinfoResponse")]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_slipcancel))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_mbstatcompgrp))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_lnpause))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_mbreqresign))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_mbreqchgmthpay))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_mbaudit))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_lncontaj))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_adjust_mbinfo))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_mbreqchggrp))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_proclnprepare))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_proctrnpayin))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_yrcfbal_proc))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_slippayout))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_mbreqtrnmb))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_itemchange))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_compound))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_lntrncoll))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_slipcancel))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_mbstatcompgrp))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_lnpause))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_mbreqresign))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_mbreqchgmthpay))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_mbaudit))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_lncontaj))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_adjust_mbinfo))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_mbreqchggrp))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_proclnprepare))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_proctrnpayin))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_yrcfbal_proc))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_slippayout))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_mbreqtrnmb))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_itemchange))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_compound))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_lntrncoll))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(decimal[]))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(string[]))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_paytab))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_checkrightcoll))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_paytab))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_checkrightcoll))]
         [System.ServiceModel.ServiceKnownTypeAttribute(typeof(object[]))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_itemchangecheckcoll))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_requestopen))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_lncollmast))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_genperiodpaytab))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_slipadjust))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_esttrncoll))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_slippayin))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_lnreqyear))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_shrwtdord))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_mbreqnew))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_savereqloan))]
-        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.str_shrgift))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_itemchangecheckcoll))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_requestopen))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_lncollmast))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_genperiodpaytab))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_slipadjust))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_esttrncoll))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_slippayin))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_lnreqyear))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_shrwtdord))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_mbreqnew))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_savereqloan))]
+        [System.ServiceModel.ServiceKnownTypeAttribute(typeof(Saving.WcfShrlon.str_shrgift))]
         object[] Setloantypeinfo(string wsPass, string as_coopid, string as_loantype, System.DateTime adtm_reqdate);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_getminsalarybal", ReplyAction="http://tempuri.org/IShrlon/of_getminsalarybalResponse")]
@@ -145,16 +145,16 @@ namespace Saving.WcfShrlon {
         string of_initlist_lnrc_order(string wsPass, string as_moneytype);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initlnrcv_order", ReplyAction="http://tempuri.org/IShrlon/of_initlnrcv_orderResponse")]
-        short of_initlnrcv_order(string wsPass, ref Saving.str_slippayout astr_slippayout);
+        short of_initlnrcv_order(string wsPass, ref Saving.WcfShrlon.str_slippayout astr_slippayout);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initlnrcv_recalint_order", ReplyAction="http://tempuri.org/IShrlon/of_initlnrcv_recalint_orderResponse")]
-        short of_initlnrcv_recalint_order(string wsPass, ref Saving.str_slippayout astr_slippayout);
+        short of_initlnrcv_recalint_order(string wsPass, ref Saving.WcfShrlon.str_slippayout astr_slippayout);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveord_lnrcv_order", ReplyAction="http://tempuri.org/IShrlon/of_saveord_lnrcv_orderResponse")]
-        short of_saveord_lnrcv_order(string wsPass, ref Saving.str_slippayout astr_slippayout);
+        short of_saveord_lnrcv_order(string wsPass, ref Saving.WcfShrlon.str_slippayout astr_slippayout);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveord_payin", ReplyAction="http://tempuri.org/IShrlon/of_saveord_payinResponse")]
-        int of_saveord_payin(string wsPass, ref Saving.str_slippayin astr_initpayin);
+        int of_saveord_payin(string wsPass, ref Saving.WcfShrlon.str_slippayin astr_initpayin);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_printreceipt", ReplyAction="http://tempuri.org/IShrlon/of_printreceiptResponse")]
         string of_printreceipt(string wsPass, string as_payinslipno, string as_formset, string coop_id, string member_no, ref string as_xml);
@@ -178,7 +178,7 @@ namespace Saving.WcfShrlon {
         string of_printloandept(string wsPass, string as_payinslipno, string as_formset, string coop_id, string member_no, ref string as_xml);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveccl_adjmth", ReplyAction="http://tempuri.org/IShrlon/of_saveccl_adjmthResponse")]
-        int of_saveccl_adjmth(string wsPass, Saving.str_slipcancel astr_slipcancel);
+        int of_saveccl_adjmth(string wsPass, Saving.WcfShrlon.str_slipcancel astr_slipcancel);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_printreceiptorder", ReplyAction="http://tempuri.org/IShrlon/of_printreceiptorderResponse")]
         string of_printreceiptorder(string wsPass, string as_payinslipno, string as_formset);
@@ -193,49 +193,49 @@ namespace Saving.WcfShrlon {
         string of_printreceiptloan(string wsPass, string as_payinslipno, string as_formset);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_ordshrwtdall", ReplyAction="http://tempuri.org/IShrlon/of_initccl_ordshrwtdallResponse")]
-        int of_initccl_ordshrwtdall(string wsPass, ref Saving.str_slipcancel slipcancle);
+        int of_initccl_ordshrwtdall(string wsPass, ref Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_ordshrwtddet", ReplyAction="http://tempuri.org/IShrlon/of_initccl_ordshrwtddetResponse")]
-        int of_initccl_ordshrwtddet(string wsPass, ref Saving.str_slipcancel slipcancle);
+        int of_initccl_ordshrwtddet(string wsPass, ref Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveccl_ordshrwtd", ReplyAction="http://tempuri.org/IShrlon/of_saveccl_ordshrwtdResponse")]
-        int of_saveccl_ordshrwtd(string wsPass, Saving.str_slipcancel slipcancle);
+        int of_saveccl_ordshrwtd(string wsPass, Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initslippayin_initclear", ReplyAction="http://tempuri.org/IShrlon/of_initslippayin_initclearResponse")]
         int of_initslippayin_initclear(string wsPass, ref string as_xmlloan, ref string xml_etc, ref decimal adc_allpayamt);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_slippayinall", ReplyAction="http://tempuri.org/IShrlon/of_initccl_slippayinallResponse")]
-        int of_initccl_slippayinall(string wsPass, ref Saving.str_slipcancel slipcancle);
+        int of_initccl_slippayinall(string wsPass, ref Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_slippayindet", ReplyAction="http://tempuri.org/IShrlon/of_initccl_slippayindetResponse")]
-        int of_initccl_slippayindet(string wsPass, ref Saving.str_slipcancel slipcancle);
+        int of_initccl_slippayindet(string wsPass, ref Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveccl_payin", ReplyAction="http://tempuri.org/IShrlon/of_saveccl_payinResponse")]
-        int of_saveccl_payin(string wsPass, Saving.str_slipcancel slipcancle);
+        int of_saveccl_payin(string wsPass, Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_sliplnrcvall", ReplyAction="http://tempuri.org/IShrlon/of_initccl_sliplnrcvallResponse")]
-        int of_initccl_sliplnrcvall(ref Saving.str_slipcancel slipcancle, string wsPass, string member_no, string xml_memdet, string xml_sliplist);
+        int of_initccl_sliplnrcvall(ref Saving.WcfShrlon.str_slipcancel slipcancle, string wsPass, string member_no, string xml_memdet, string xml_sliplist);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_sliplnrcvdet", ReplyAction="http://tempuri.org/IShrlon/of_initccl_sliplnrcvdetResponse")]
-        int of_initccl_sliplnrcvdet(string wsPass, ref Saving.str_slipcancel slipcancle);
+        int of_initccl_sliplnrcvdet(string wsPass, ref Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveccl_lnrcv", ReplyAction="http://tempuri.org/IShrlon/of_saveccl_lnrcvResponse")]
-        int of_saveccl_lnrcv(string wsPass, Saving.str_slipcancel slipcancle);
+        int of_saveccl_lnrcv(string wsPass, Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_ordslippayinall", ReplyAction="http://tempuri.org/IShrlon/of_initccl_ordslippayinallResponse")]
-        int of_initccl_ordslippayinall(ref Saving.str_slipcancel slipcancle, string wsPass, string member_no, string xml_memdet, string xml_sliplist);
+        int of_initccl_ordslippayinall(ref Saving.WcfShrlon.str_slipcancel slipcancle, string wsPass, string member_no, string xml_memdet, string xml_sliplist);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_ordslippayindet", ReplyAction="http://tempuri.org/IShrlon/of_initccl_ordslippayindetResponse")]
-        int of_initccl_ordslippayindet(ref Saving.str_slipcancel slipcancle, string wsPass, string slip_no, string xml_sliphead, string xml_slipdetail);
+        int of_initccl_ordslippayindet(ref Saving.WcfShrlon.str_slipcancel slipcancle, string wsPass, string slip_no, string xml_sliphead, string xml_slipdetail);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveccl_ordslippayin", ReplyAction="http://tempuri.org/IShrlon/of_saveccl_ordslippayinResponse")]
         int of_saveccl_ordslippayin(string wsPass, string xml_sliphead, string xml_slipdetail, string slip_no, string cancel_id, System.DateTime cancel_date);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initreq_loanyear", ReplyAction="http://tempuri.org/IShrlon/of_initreq_loanyearResponse")]
-        int of_initreq_loanyear(string wsPass, ref Saving.str_lnreqyear astr_lnreqyear);
+        int of_initreq_loanyear(string wsPass, ref Saving.WcfShrlon.str_lnreqyear astr_lnreqyear);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_savereq_loanyear", ReplyAction="http://tempuri.org/IShrlon/of_savereq_loanyearResponse")]
-        int of_savereq_loanyear(string wsPass, ref Saving.str_lnreqyear astr_lnreqyear);
+        int of_savereq_loanyear(string wsPass, ref Saving.WcfShrlon.str_lnreqyear astr_lnreqyear);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_checkcollmemno", ReplyAction="http://tempuri.org/IShrlon/of_checkcollmemnoResponse")]
         int of_checkcollmemno(string wsPass, short ai_year, string as_reqmemno, string as_collmemno, ref string as_collmemname, ref string as_errtext);
@@ -244,28 +244,28 @@ namespace Saving.WcfShrlon {
         int of_initshrwtd_initclear(string wsPass, ref string as_xmlloan, ref string as_xmletc, ref decimal adc_shrstkvalue);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initshrwtd_esttrncoll", ReplyAction="http://tempuri.org/IShrlon/of_initshrwtd_esttrncollResponse")]
-        short of_initshrwtd_esttrncoll(string wsPass, ref Saving.str_shrwtdord astr_initorder);
+        short of_initshrwtd_esttrncoll(string wsPass, ref Saving.WcfShrlon.str_shrwtdord astr_initorder);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_slippayinday", ReplyAction="http://tempuri.org/IShrlon/of_initccl_slippayindayResponse")]
-        int of_initccl_slippayinday(string wsPass, ref Saving.str_slipcancel slipcancle);
+        int of_initccl_slippayinday(string wsPass, ref Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_sliplnrcvday", ReplyAction="http://tempuri.org/IShrlon/of_initccl_sliplnrcvdayResponse")]
-        int of_initccl_sliplnrcvday(string wsPass, ref Saving.str_slipcancel slipcancle);
+        int of_initccl_sliplnrcvday(string wsPass, ref Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_slipshrwtdday", ReplyAction="http://tempuri.org/IShrlon/of_initccl_slipshrwtddayResponse")]
-        int of_initccl_slipshrwtdday(string wsPass, ref Saving.str_slipcancel slipcancle);
+        int of_initccl_slipshrwtdday(string wsPass, ref Saving.WcfShrlon.str_slipcancel slipcancle);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_openreq_loanyear", ReplyAction="http://tempuri.org/IShrlon/of_openreq_loanyearResponse")]
-        int of_openreq_loanyear(string wsPass, ref Saving.str_lnreqyear astr_lnreqyear);
+        int of_openreq_loanyear(string wsPass, ref Saving.WcfShrlon.str_lnreqyear astr_lnreqyear);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveccl_loanyear", ReplyAction="http://tempuri.org/IShrlon/of_saveccl_loanyearResponse")]
-        int of_saveccl_loanyear(string wsPass, ref Saving.str_lnreqyear astr_lnreqyear);
+        int of_saveccl_loanyear(string wsPass, ref Saving.WcfShrlon.str_lnreqyear astr_lnreqyear);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_getmemblnreqyear", ReplyAction="http://tempuri.org/IShrlon/of_getmemblnreqyearResponse")]
         int of_getmemblnreqyear(string wsPass, string as_memno, ref string as_reqno, ref string as_xmlreqlist);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_loanrequestopen", ReplyAction="http://tempuri.org/IShrlon/of_loanrequestopenResponse")]
-        Saving.str_requestopen of_loanrequestopen(string wsPass, Saving.str_requestopen strRequestOpen);
+        Saving.WcfShrlon.str_requestopen of_loanrequestopen(string wsPass, Saving.WcfShrlon.str_requestopen strRequestOpen);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/Caltimepermiss", ReplyAction="http://tempuri.org/IShrlon/CaltimepermissResponse")]
         int Caltimepermiss(string wsPass, string as_coopid, string as_loantype, int li_righttype, int li_lastperiod, int li_membertype, int li_notmoreshare, int li_timefrom, System.DateTime ldtm_request, System.DateTime ldtm_member, System.DateTime ldtm_work, System.DateTime ldtm_loanrecvfix);
@@ -286,43 +286,43 @@ namespace Saving.WcfShrlon {
         short SaveReqReturn(string wsPass, string xml_head, string xml_detail, string entryID, string branchID);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_savelncollmast", ReplyAction="http://tempuri.org/IShrlon/of_savelncollmastResponse")]
-        int of_savelncollmast(string wsPass, ref Saving.str_lncollmast lstr_lncollmast);
+        int of_savelncollmast(string wsPass, ref Saving.WcfShrlon.str_lncollmast lstr_lncollmast);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/GenPeriodPayTab", ReplyAction="http://tempuri.org/IShrlon/GenPeriodPayTabResponse")]
-        void GenPeriodPayTab(string wsPass, ref Saving.str_genperiodpaytab astr_paytab);
+        void GenPeriodPayTab(string wsPass, ref Saving.WcfShrlon.str_genperiodpaytab astr_paytab);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitSlipAdjust", ReplyAction="http://tempuri.org/IShrlon/InitSlipAdjustResponse")]
-        int InitSlipAdjust(string wsPass, ref Saving.str_slipadjust slipAdjust);
+        int InitSlipAdjust(string wsPass, ref Saving.WcfShrlon.str_slipadjust slipAdjust);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveSlipAdjust", ReplyAction="http://tempuri.org/IShrlon/SaveSlipAdjustResponse")]
-        int SaveSlipAdjust(string wsPass, ref Saving.str_slipadjust slipAdjust);
+        int SaveSlipAdjust(string wsPass, ref Saving.WcfShrlon.str_slipadjust slipAdjust);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/GetShareBase", ReplyAction="http://tempuri.org/IShrlon/GetShareBaseResponse")]
         int GetShareBase(string wsPass, string coop_id, decimal adc_salary, ref decimal adc_sharebase);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitEstTrnColl", ReplyAction="http://tempuri.org/IShrlon/InitEstTrnCollResponse")]
-        void InitEstTrnColl(string wsPass, ref Saving.str_esttrncoll strEsttrnColl);
+        void InitEstTrnColl(string wsPass, ref Saving.WcfShrlon.str_esttrncoll strEsttrnColl);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_print_callpermiss", ReplyAction="http://tempuri.org/IShrlon/of_print_callpermissResponse")]
         int of_print_callpermiss(string wsPass, string ls_xmlmain, string ls_format, ref short li_membtime, ref decimal ldc_right25, ref decimal ldc_right33, ref decimal ldc_right35, ref decimal ldc_right26, ref decimal ldc_right40);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveReqmbnew", ReplyAction="http://tempuri.org/IShrlon/SaveReqmbnewResponse")]
-        int SaveReqmbnew(string wsPass, ref Saving.str_mbreqnew astr_mbreqnew);
+        int SaveReqmbnew(string wsPass, ref Saving.WcfShrlon.str_mbreqnew astr_mbreqnew);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/Initshrwtdorder", ReplyAction="http://tempuri.org/IShrlon/InitshrwtdorderResponse")]
-        int Initshrwtdorder(string wsPass, ref Saving.str_shrwtdord astr_resignord);
+        int Initshrwtdorder(string wsPass, ref Saving.WcfShrlon.str_shrwtdord astr_resignord);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveordShrwtdorder", ReplyAction="http://tempuri.org/IShrlon/SaveordShrwtdorderResponse")]
-        int SaveordShrwtdorder(string wsPass, ref Saving.str_shrwtdord astr_resignord);
+        int SaveordShrwtdorder(string wsPass, ref Saving.WcfShrlon.str_shrwtdord astr_resignord);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/Initshrwtdesttrncoll", ReplyAction="http://tempuri.org/IShrlon/InitshrwtdesttrncollResponse")]
-        int Initshrwtdesttrncoll(string wsPass, ref Saving.str_shrwtdord astr_resignord);
+        int Initshrwtdesttrncoll(string wsPass, ref Saving.WcfShrlon.str_shrwtdord astr_resignord);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initlist_lnrcvfin", ReplyAction="http://tempuri.org/IShrlon/of_initlist_lnrcvfinResponse")]
         string of_initlist_lnrcvfin(string wsPass, string as_montype, System.DateTime adtm_paydate, string as_coopid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initlnrcvfin", ReplyAction="http://tempuri.org/IShrlon/of_initlnrcvfinResponse")]
-        int of_initlnrcvfin(string wsPass, ref Saving.str_slippayout astr_initpayout);
+        int of_initlnrcvfin(string wsPass, ref Saving.WcfShrlon.str_slippayout astr_initpayout);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveslip_lnrcvfin", ReplyAction="http://tempuri.org/IShrlon/of_saveslip_lnrcvfinResponse")]
         int of_saveslip_lnrcvfin(string wsPass, string as_slipcoopid, string as_slipno, string as_concoopid);
@@ -334,16 +334,16 @@ namespace Saving.WcfShrlon {
         int of_getmembslippayinfin(string wsPass, string as_memno, ref string as_ordno, ref string as_xmlordlist);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initslippayinfin", ReplyAction="http://tempuri.org/IShrlon/of_initslippayinfinResponse")]
-        int of_initslippayinfin(string wsPass, ref Saving.str_slippayin astr_initpayin);
+        int of_initslippayinfin(string wsPass, ref Saving.WcfShrlon.str_slippayin astr_initpayin);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveslip_payinfin", ReplyAction="http://tempuri.org/IShrlon/of_saveslip_payinfinResponse")]
-        int of_saveslip_payinfin(string wsPass, ref Saving.str_slippayin astr_initpayin);
+        int of_saveslip_payinfin(string wsPass, ref Saving.WcfShrlon.str_slippayin astr_initpayin);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initslippayin_order", ReplyAction="http://tempuri.org/IShrlon/of_initslippayin_orderResponse")]
-        int of_initslippayin_order(string wsPass, ref Saving.str_slippayin astr_initpayin);
+        int of_initslippayin_order(string wsPass, ref Saving.WcfShrlon.str_slippayin astr_initpayin);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveord_payin_order", ReplyAction="http://tempuri.org/IShrlon/of_saveord_payin_orderResponse")]
-        int of_saveord_payin_order(string wsPass, ref Saving.str_slippayin astr_initpayin);
+        int of_saveord_payin_order(string wsPass, ref Saving.WcfShrlon.str_slippayin astr_initpayin);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initslippayin_calint_order", ReplyAction="http://tempuri.org/IShrlon/of_initslippayin_calint_orderResponse")]
         int of_initslippayin_calint_order(string wsPass, ref string as_xmlloan, string as_sliptype, System.DateTime adtm_opedate);
@@ -352,43 +352,43 @@ namespace Saving.WcfShrlon {
         int of_getmembshrwtdfin(string wsPass, string as_memno, string as_sliptype, ref string as_ordno, ref string as_xmlordlist);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initshrwtdfin", ReplyAction="http://tempuri.org/IShrlon/of_initshrwtdfinResponse")]
-        int of_initshrwtdfin(string wsPass, ref Saving.str_slippayout astr_initpayout);
+        int of_initshrwtdfin(string wsPass, ref Saving.WcfShrlon.str_slippayout astr_initpayout);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveslip_shrwtdfin", ReplyAction="http://tempuri.org/IShrlon/of_saveslip_shrwtdfinResponse")]
-        int of_saveslip_shrwtdfin(string wsPass, ref Saving.str_slippayout astr_initpayout);
+        int of_saveslip_shrwtdfin(string wsPass, ref Saving.WcfShrlon.str_slippayout astr_initpayout);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initstat_mbcompgrp", ReplyAction="http://tempuri.org/IShrlon/of_initstat_mbcompgrpResponse")]
-        int of_initstat_mbcompgrp(string wsPass, ref Saving.str_mbstatcompgrp lstr_statcomp);
+        int of_initstat_mbcompgrp(string wsPass, ref Saving.WcfShrlon.str_mbstatcompgrp lstr_statcomp);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_savestat_mbcompgrp", ReplyAction="http://tempuri.org/IShrlon/of_savestat_mbcompgrpResponse")]
-        int of_savestat_mbcompgrp(string wsPass, ref Saving.str_mbstatcompgrp lstr_statcomp);
+        int of_savestat_mbcompgrp(string wsPass, ref Saving.WcfShrlon.str_mbstatcompgrp lstr_statcomp);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_slipadjmthall", ReplyAction="http://tempuri.org/IShrlon/of_initccl_slipadjmthallResponse")]
-        int of_initccl_slipadjmthall(string wsPass, ref Saving.str_slipcancel astr_slipcancel);
+        int of_initccl_slipadjmthall(string wsPass, ref Saving.WcfShrlon.str_slipcancel astr_slipcancel);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initccl_slipadjmthdet", ReplyAction="http://tempuri.org/IShrlon/of_initccl_slipadjmthdetResponse")]
-        int of_initccl_slipadjmthdet(string wsPass, ref Saving.str_slipcancel astr_slipcancel);
+        int of_initccl_slipadjmthdet(string wsPass, ref Saving.WcfShrlon.str_slipcancel astr_slipcancel);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveReqTrnmb", ReplyAction="http://tempuri.org/IShrlon/SaveReqTrnmbResponse")]
-        int SaveReqTrnmb(string wsPass, ref Saving.str_mbreqtrnmb astr_mbreqtrnmb);
+        int SaveReqTrnmb(string wsPass, ref Saving.WcfShrlon.str_mbreqtrnmb astr_mbreqtrnmb);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitLnContPayCriteria", ReplyAction="http://tempuri.org/IShrlon/InitLnContPayCriteriaResponse")]
-        string InitLnContPayCriteria(string wsPass, ref Saving.str_paytab astr_paytab);
+        string InitLnContPayCriteria(string wsPass, ref Saving.WcfShrlon.str_paytab astr_paytab);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitLnContPaytable", ReplyAction="http://tempuri.org/IShrlon/InitLnContPaytableResponse")]
-        string InitLnContPaytable(string wsPass, ref Saving.str_paytab astr_paytab);
+        string InitLnContPaytable(string wsPass, ref Saving.WcfShrlon.str_paytab astr_paytab);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/CheckRightColl", ReplyAction="http://tempuri.org/IShrlon/CheckRightCollResponse")]
-        decimal CheckRightColl(string wsPass, string as_memno, string as_loantype, System.DateTime adtm_operate, string as_colltype, string as_refcollno, string as_contclear, short ai_period, bool ab_change, ref Saving.str_checkrightcoll astr_checkrightcoll);
+        decimal CheckRightColl(string wsPass, string as_memno, string as_loantype, System.DateTime adtm_operate, string as_colltype, string as_refcollno, string as_contclear, short ai_period, bool ab_change, ref Saving.WcfShrlon.str_checkrightcoll astr_checkrightcoll);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitSlipMoneyRet", ReplyAction="http://tempuri.org/IShrlon/InitSlipMoneyRetResponse")]
-        Saving.str_slippayout InitSlipMoneyRet(string wsPass, Saving.str_slippayout strSlipPayOut);
+        Saving.WcfShrlon.str_slippayout InitSlipMoneyRet(string wsPass, Saving.WcfShrlon.str_slippayout strSlipPayOut);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveSlipMoneyRet", ReplyAction="http://tempuri.org/IShrlon/SaveSlipMoneyRetResponse")]
-        int SaveSlipMoneyRet(string wsPass, Saving.str_slippayout strSlipPayOut);
+        int SaveSlipMoneyRet(string wsPass, Saving.WcfShrlon.str_slippayout strSlipPayOut);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/ItemChangeCheckColl", ReplyAction="http://tempuri.org/IShrlon/ItemChangeCheckCollResponse")]
-        short ItemChangeCheckColl(string wsPass, ref Saving.str_itemchangecheckcoll strCheckColl);
+        short ItemChangeCheckColl(string wsPass, ref Saving.WcfShrlon.str_itemchangecheckcoll strCheckColl);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/RunShgiftProcess", ReplyAction="http://tempuri.org/IShrlon/RunShgiftProcessResponse")]
         int RunShgiftProcess(string wsPass, string ls_xmlbalcriteria, string ls_entryid, string application, string w_sheet_id);
@@ -400,10 +400,10 @@ namespace Saving.WcfShrlon {
         int RunPostShrgiftProcess(string wsPass, string as_xmlgiftcriteria, string as_postid, string as_branchid, string application, string w_sheet_id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitChageShrgift", ReplyAction="http://tempuri.org/IShrlon/InitChageShrgiftResponse")]
-        Saving.str_shrgift InitChageShrgift(string wsPass, Saving.str_shrgift strShrgift);
+        Saving.WcfShrlon.str_shrgift InitChageShrgift(string wsPass, Saving.WcfShrlon.str_shrgift strShrgift);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveChageShrgift", ReplyAction="http://tempuri.org/IShrlon/SaveChageShrgiftResponse")]
-        Saving.str_shrgift SaveChageShrgift(string wsPass, Saving.str_shrgift strShrgift);
+        Saving.WcfShrlon.str_shrgift SaveChageShrgift(string wsPass, Saving.WcfShrlon.str_shrgift strShrgift);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/RunLnShotLongProcess", ReplyAction="http://tempuri.org/IShrlon/RunLnShotLongProcessResponse")]
         int RunLnShotLongProcess(string wsPass, string as_xmlintsetcriteria, string as_userid, string application, string w_sheet_id);
@@ -412,37 +412,37 @@ namespace Saving.WcfShrlon {
         int RunCloseyearProcess(string wsPass, short ai_year, string as_branch, string as_entryid, string application, string w_sheet_id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitReqCompound", ReplyAction="http://tempuri.org/IShrlon/InitReqCompoundResponse")]
-        Saving.str_compound InitReqCompound(string wsPass, ref Saving.str_compound strCompound);
+        Saving.WcfShrlon.str_compound InitReqCompound(string wsPass, ref Saving.WcfShrlon.str_compound strCompound);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveReqCompound", ReplyAction="http://tempuri.org/IShrlon/SaveReqCompoundResponse")]
-        int SaveReqCompound(string wsPass, ref Saving.str_compound strCompound);
+        int SaveReqCompound(string wsPass, ref Saving.WcfShrlon.str_compound strCompound);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitLnPause", ReplyAction="http://tempuri.org/IShrlon/InitLnPauseResponse")]
-        int InitLnPause(string wsPass, ref Saving.str_lnpause strlnpause);
+        int InitLnPause(string wsPass, ref Saving.WcfShrlon.str_lnpause strlnpause);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveLnPause", ReplyAction="http://tempuri.org/IShrlon/SaveLnPauseResponse")]
-        int SaveLnPause(string wsPass, ref Saving.str_lnpause strlnpause);
+        int SaveLnPause(string wsPass, ref Saving.WcfShrlon.str_lnpause strlnpause);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitShareWithdraw", ReplyAction="http://tempuri.org/IShrlon/InitShareWithdrawResponse")]
-        int InitShareWithdraw(string wsPass, ref Saving.str_slippayout strslippayout);
+        int InitShareWithdraw(string wsPass, ref Saving.WcfShrlon.str_slippayout strslippayout);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitShareWithdrawList", ReplyAction="http://tempuri.org/IShrlon/InitShareWithdrawListResponse")]
         string InitShareWithdrawList(string wsPass, string as_coopid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/PostShareWithdraw", ReplyAction="http://tempuri.org/IShrlon/PostShareWithdrawResponse")]
-        int PostShareWithdraw(string wsPass, ref Saving.str_slippayout strslippayout);
+        int PostShareWithdraw(string wsPass, ref Saving.WcfShrlon.str_slippayout strslippayout);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitRequestResign", ReplyAction="http://tempuri.org/IShrlon/InitRequestResignResponse")]
-        int InitRequestResign(string wsPass, ref Saving.str_mbreqresign mbreqresign, string member_no, System.DateTime entry_date, string entry_id, string xml_dept, string xml_grt, string xml_loan, string xml_request, string xml_share, string xml_sum);
+        int InitRequestResign(string wsPass, ref Saving.WcfShrlon.str_mbreqresign mbreqresign, string member_no, System.DateTime entry_date, string entry_id, string xml_dept, string xml_grt, string xml_loan, string xml_request, string xml_share, string xml_sum);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveRequestResign", ReplyAction="http://tempuri.org/IShrlon/SaveRequestResignResponse")]
-        int SaveRequestResign(string wsPass, Saving.str_mbreqresign mbreqresign, string member_no, System.DateTime entry_date, string entry_id, string xml_dept, string xml_grt, string xml_loan, string xml_request, string xml_share, string xml_sum);
+        int SaveRequestResign(string wsPass, Saving.WcfShrlon.str_mbreqresign mbreqresign, string member_no, System.DateTime entry_date, string entry_id, string xml_dept, string xml_grt, string xml_loan, string xml_request, string xml_share, string xml_sum);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/PostApvListResign", ReplyAction="http://tempuri.org/IShrlon/PostApvListResignResponse")]
-        short PostApvListResign(string wsPass, ref Saving.str_mbreqresign astr_mbreqresign);
+        short PostApvListResign(string wsPass, ref Saving.WcfShrlon.str_mbreqresign astr_mbreqresign);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitApvListResign", ReplyAction="http://tempuri.org/IShrlon/InitApvListResignResponse")]
-        short InitApvListResign(string wsPass, ref Saving.str_mbreqresign astr_mbreqresign);
+        short InitApvListResign(string wsPass, ref Saving.WcfShrlon.str_mbreqresign astr_mbreqresign);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitRequestShrPayment", ReplyAction="http://tempuri.org/IShrlon/InitRequestShrPaymentResponse")]
         short InitRequestShrPayment(string wsPass, string as_coopid, string as_memno, string memcoop_id, System.DateTime adtm_reqdate, ref string as_xmlreq);
@@ -451,19 +451,19 @@ namespace Saving.WcfShrlon {
         int SaveRequestShrPayment(string wsPass, string as_xmlreq, string as_entry, System.DateTime adtm_entrydate);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitApvlistShrPayment", ReplyAction="http://tempuri.org/IShrlon/InitApvlistShrPaymentResponse")]
-        short InitApvlistShrPayment(string wsPass, ref Saving.str_mbreqchgmthpay astr_mbreqchgmthpay);
+        short InitApvlistShrPayment(string wsPass, ref Saving.WcfShrlon.str_mbreqchgmthpay astr_mbreqchgmthpay);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/PostApvlistShrPayment", ReplyAction="http://tempuri.org/IShrlon/PostApvlistShrPaymentResponse")]
-        short PostApvlistShrPayment(string wsPass, ref Saving.str_mbreqchgmthpay astr_mbreqchgmthpay);
+        short PostApvlistShrPayment(string wsPass, ref Saving.WcfShrlon.str_mbreqchgmthpay astr_mbreqchgmthpay);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitCancelSwd", ReplyAction="http://tempuri.org/IShrlon/InitCancelSwdResponse")]
-        int InitCancelSwd(string wsPass, ref Saving.str_slipcancel astr_cancelslip);
+        int InitCancelSwd(string wsPass, ref Saving.WcfShrlon.str_slipcancel astr_cancelslip);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitCancelSwdDet", ReplyAction="http://tempuri.org/IShrlon/InitCancelSwdDetResponse")]
-        int InitCancelSwdDet(string wsPass, ref Saving.str_slipcancel astr_cancelslip);
+        int InitCancelSwdDet(string wsPass, ref Saving.WcfShrlon.str_slipcancel astr_cancelslip);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveCancelSwdDet", ReplyAction="http://tempuri.org/IShrlon/SaveCancelSwdDetResponse")]
-        int SaveCancelSwdDet(string wsPass, Saving.str_slipcancel astr_cancelslip);
+        int SaveCancelSwdDet(string wsPass, Saving.WcfShrlon.str_slipcancel astr_cancelslip);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitReqContCancel", ReplyAction="http://tempuri.org/IShrlon/InitReqContCancelResponse")]
         string InitReqContCancel(string wsPass, string as_coopid, string as_contno);
@@ -493,10 +493,10 @@ namespace Saving.WcfShrlon {
         int CheckReqLoop(string wsPass, string loanType);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_init_mbaudit", ReplyAction="http://tempuri.org/IShrlon/of_init_mbauditResponse")]
-        int of_init_mbaudit(string wsPass, ref Saving.str_mbaudit lstr_mbinfo);
+        int of_init_mbaudit(string wsPass, ref Saving.WcfShrlon.str_mbaudit lstr_mbinfo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_save_mbaudit", ReplyAction="http://tempuri.org/IShrlon/of_save_mbauditResponse")]
-        int of_save_mbaudit(string wsPass, ref Saving.str_mbaudit lstr_mbinfo);
+        int of_save_mbaudit(string wsPass, ref Saving.WcfShrlon.str_mbaudit lstr_mbinfo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/ViewCollDetail", ReplyAction="http://tempuri.org/IShrlon/ViewCollDetailResponse")]
         int ViewCollDetail(string wsPass, string as_coopid, string as_colltype, string refCollNo, System.DateTime request_date, string xml_guarantee, ref string xml_head, ref string xml_detail);
@@ -511,76 +511,76 @@ namespace Saving.WcfShrlon {
         int ResumLoanClear(string wsPass, ref string xml_main, ref string xml_clear, ref string xml_coll, string xml_loandetail, ref string xml_message);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitReqContAdjust", ReplyAction="http://tempuri.org/IShrlon/InitReqContAdjustResponse")]
-        int InitReqContAdjust(string wsPass, ref Saving.str_lncontaj contadj);
+        int InitReqContAdjust(string wsPass, ref Saving.WcfShrlon.str_lncontaj contadj);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveReqContAdjust", ReplyAction="http://tempuri.org/IShrlon/SaveReqContAdjustResponse")]
-        int SaveReqContAdjust(string wsPass, Saving.str_lncontaj contadj);
+        int SaveReqContAdjust(string wsPass, Saving.WcfShrlon.str_lncontaj contadj);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initlncollmastall", ReplyAction="http://tempuri.org/IShrlon/of_initlncollmastallResponse")]
-        int of_initlncollmastall(string wsPass, ref Saving.str_lncollmast strlncoll);
+        int of_initlncollmastall(string wsPass, ref Saving.WcfShrlon.str_lncollmast strlncoll);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_initlncollmastdet", ReplyAction="http://tempuri.org/IShrlon/of_initlncollmastdetResponse")]
-        int of_initlncollmastdet(string wsPass, ref Saving.str_lncollmast strlncoll);
+        int of_initlncollmastdet(string wsPass, ref Saving.WcfShrlon.str_lncollmast strlncoll);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitCancleResign", ReplyAction="http://tempuri.org/IShrlon/InitCancleResignResponse")]
-        short InitCancleResign(string wsPass, ref Saving.str_mbreqresign astr_mbreqresign);
+        short InitCancleResign(string wsPass, ref Saving.WcfShrlon.str_mbreqresign astr_mbreqresign);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveCancelResign", ReplyAction="http://tempuri.org/IShrlon/SaveCancelResignResponse")]
-        int SaveCancelResign(string wsPass, Saving.str_mbreqresign astr_mbreqresign);
+        int SaveCancelResign(string wsPass, Saving.WcfShrlon.str_mbreqresign astr_mbreqresign);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitRequestChangeMb", ReplyAction="http://tempuri.org/IShrlon/InitRequestChangeMbResponse")]
-        int InitRequestChangeMb(string wsPass, ref Saving.str_adjust_mbinfo lstr_mbinfo);
+        int InitRequestChangeMb(string wsPass, ref Saving.WcfShrlon.str_adjust_mbinfo lstr_mbinfo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveRequestChangeMb", ReplyAction="http://tempuri.org/IShrlon/SaveRequestChangeMbResponse")]
-        int SaveRequestChangeMb(string wsPass, ref Saving.str_adjust_mbinfo lstr_mbinfo);
+        int SaveRequestChangeMb(string wsPass, ref Saving.WcfShrlon.str_adjust_mbinfo lstr_mbinfo);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitRequestChangeGroup", ReplyAction="http://tempuri.org/IShrlon/InitRequestChangeGroupResponse")]
-        int InitRequestChangeGroup(string wsPass, ref Saving.str_mbreqchggrp astr_mbreqchggrp);
+        int InitRequestChangeGroup(string wsPass, ref Saving.WcfShrlon.str_mbreqchggrp astr_mbreqchggrp);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveRequestChangeGroup", ReplyAction="http://tempuri.org/IShrlon/SaveRequestChangeGroupResponse")]
-        int SaveRequestChangeGroup(string wsPass, ref Saving.str_mbreqchggrp astr_mbreqchggrp);
+        int SaveRequestChangeGroup(string wsPass, ref Saving.WcfShrlon.str_mbreqchggrp astr_mbreqchggrp);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/OpenRequestChangeGroup", ReplyAction="http://tempuri.org/IShrlon/OpenRequestChangeGroupResponse")]
-        int OpenRequestChangeGroup(string wsPass, ref Saving.str_mbreqchggrp astr_mbreqchggrp);
+        int OpenRequestChangeGroup(string wsPass, ref Saving.WcfShrlon.str_mbreqchggrp astr_mbreqchggrp);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitApvChangeGrouplist", ReplyAction="http://tempuri.org/IShrlon/InitApvChangeGrouplistResponse")]
-        short InitApvChangeGrouplist(string wsPass, ref Saving.str_mbreqchggrp astr_mbreqchggrp);
+        short InitApvChangeGrouplist(string wsPass, ref Saving.WcfShrlon.str_mbreqchggrp astr_mbreqchggrp);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveApvChangeGroup", ReplyAction="http://tempuri.org/IShrlon/SaveApvChangeGroupResponse")]
-        int SaveApvChangeGroup(string wsPass, ref Saving.str_mbreqchggrp astr_mbreqchggrp);
+        int SaveApvChangeGroup(string wsPass, ref Saving.WcfShrlon.str_mbreqchggrp astr_mbreqchggrp);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitReqTrnmb", ReplyAction="http://tempuri.org/IShrlon/InitReqTrnmbResponse")]
-        int InitReqTrnmb(string wsPass, ref Saving.str_mbreqtrnmb astr_mbreqtrnmb);
+        int InitReqTrnmb(string wsPass, ref Saving.WcfShrlon.str_mbreqtrnmb astr_mbreqtrnmb);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitApvListTrnmb", ReplyAction="http://tempuri.org/IShrlon/InitApvListTrnmbResponse")]
-        int InitApvListTrnmb(string wsPass, ref Saving.str_mbreqtrnmb astr_mbreqtrnmb);
+        int InitApvListTrnmb(string wsPass, ref Saving.WcfShrlon.str_mbreqtrnmb astr_mbreqtrnmb);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/OpenReqTrnmb", ReplyAction="http://tempuri.org/IShrlon/OpenReqTrnmbResponse")]
-        int OpenReqTrnmb(string wsPass, ref Saving.str_mbreqtrnmb astr_mbreqtrnmb);
+        int OpenReqTrnmb(string wsPass, ref Saving.WcfShrlon.str_mbreqtrnmb astr_mbreqtrnmb);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveApvTrnmb", ReplyAction="http://tempuri.org/IShrlon/SaveApvTrnmbResponse")]
-        int SaveApvTrnmb(string wsPass, ref Saving.str_mbreqtrnmb astr_mbreqtrnmb);
+        int SaveApvTrnmb(string wsPass, ref Saving.WcfShrlon.str_mbreqtrnmb astr_mbreqtrnmb);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/RunProcPreparepay", ReplyAction="http://tempuri.org/IShrlon/RunProcPreparepayResponse")]
-        int RunProcPreparepay(string wsPass, ref Saving.str_proclnprepare astr_proclnprepate, string application, string w_sheet_id);
+        int RunProcPreparepay(string wsPass, ref Saving.WcfShrlon.str_proclnprepare astr_proclnprepate, string application, string w_sheet_id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitApvNewMemberList", ReplyAction="http://tempuri.org/IShrlon/InitApvNewMemberListResponse")]
-        short InitApvNewMemberList(string wsPass, ref Saving.str_mbreqnew astr_mbreqnew);
+        short InitApvNewMemberList(string wsPass, ref Saving.WcfShrlon.str_mbreqnew astr_mbreqnew);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitSlipPayIn", ReplyAction="http://tempuri.org/IShrlon/InitSlipPayInResponse")]
         string[] InitSlipPayIn(string wsPass, string ls_memno, string ls_sliptype, System.DateTime ldtm_slipdate, System.DateTime ldtm_opedate, string ls_entry_id, string ls_branch_id);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitSlipPayInStr", ReplyAction="http://tempuri.org/IShrlon/InitSlipPayInStrResponse")]
-        int InitSlipPayInStr(string wsPass, ref Saving.str_slippayin strxml);
+        int InitSlipPayInStr(string wsPass, ref Saving.WcfShrlon.str_slippayin strxml);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitSlipPayInCalInt", ReplyAction="http://tempuri.org/IShrlon/InitSlipPayInCalIntResponse")]
         string InitSlipPayInCalInt(string wsPass, string as_xmlloan, string as_sliptype, System.DateTime datecal);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveSlipPayIn", ReplyAction="http://tempuri.org/IShrlon/SaveSlipPayInResponse")]
-        int SaveSlipPayIn(string wsPass, ref Saving.str_slippayin strslip);
+        int SaveSlipPayIn(string wsPass, ref Saving.WcfShrlon.str_slippayin strslip);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveSlipPayInPEA", ReplyAction="http://tempuri.org/IShrlon/SaveSlipPayInPEAResponse")]
-        int SaveSlipPayInPEA(string wsPass, ref Saving.str_slippayin strslip);
+        int SaveSlipPayInPEA(string wsPass, ref Saving.WcfShrlon.str_slippayin strslip);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/Initlist_lnreqapv", ReplyAction="http://tempuri.org/IShrlon/Initlist_lnreqapvResponse")]
         string Initlist_lnreqapv(string wsPass, string as_coopid, string as_endcoopid);
@@ -598,46 +598,46 @@ namespace Saving.WcfShrlon {
         string SaveLnReqRpv(string wsPass, string as_xmlreqlist, string as_apvid, string as_concoppid, System.DateTime adtm_apvdate);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/LoanRightItemChangeMain", ReplyAction="http://tempuri.org/IShrlon/LoanRightItemChangeMainResponse")]
-        int LoanRightItemChangeMain(string wsPass, ref Saving.str_itemchange setitem);
+        int LoanRightItemChangeMain(string wsPass, ref Saving.WcfShrlon.str_itemchange setitem);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/LoanRightItemChangeColl", ReplyAction="http://tempuri.org/IShrlon/LoanRightItemChangeCollResponse")]
-        int LoanRightItemChangeColl(string wsPass, ref Saving.str_itemchange setitem);
+        int LoanRightItemChangeColl(string wsPass, ref Saving.WcfShrlon.str_itemchange setitem);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/LoanRightItemChangeClear", ReplyAction="http://tempuri.org/IShrlon/LoanRightItemChangeClearResponse")]
-        int LoanRightItemChangeClear(string wsPass, ref Saving.str_itemchange setitem);
+        int LoanRightItemChangeClear(string wsPass, ref Saving.WcfShrlon.str_itemchange setitem);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/LoanRightSaveReqloan", ReplyAction="http://tempuri.org/IShrlon/LoanRightSaveReqloanResponse")]
-        string LoanRightSaveReqloan(string wsPass, ref Saving.str_savereqloan strSave);
+        string LoanRightSaveReqloan(string wsPass, ref Saving.WcfShrlon.str_savereqloan strSave);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitLnTrnColl", ReplyAction="http://tempuri.org/IShrlon/InitLnTrnCollResponse")]
-        Saving.str_lntrncoll InitLnTrnColl(string wsPass, Saving.str_lntrncoll str);
+        Saving.WcfShrlon.str_lntrncoll InitLnTrnColl(string wsPass, Saving.WcfShrlon.str_lntrncoll str);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveLnTrnColl", ReplyAction="http://tempuri.org/IShrlon/SaveLnTrnCollResponse")]
-        bool SaveLnTrnColl(string wsPass, Saving.str_lntrncoll str);
+        bool SaveLnTrnColl(string wsPass, Saving.WcfShrlon.str_lntrncoll str);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitLnTrnCollRecalTrn", ReplyAction="http://tempuri.org/IShrlon/InitLnTrnCollRecalTrnResponse")]
         string[] InitLnTrnCollRecalTrn(string wsPass, string xmlmast, string xmldetail);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitLnRcv", ReplyAction="http://tempuri.org/IShrlon/InitLnRcvResponse")]
-        Saving.str_slippayout InitLnRcv(string wsPass, Saving.str_slippayout strSlipPayOut);
+        Saving.WcfShrlon.str_slippayout InitLnRcv(string wsPass, Saving.WcfShrlon.str_slippayout strSlipPayOut);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/GetMemblnrcv", ReplyAction="http://tempuri.org/IShrlon/GetMemblnrcvResponse")]
         int GetMemblnrcv(string wsPass, string as_memcoopid, string as_memno, ref string as_initfrom, ref string as_reqcoopid, ref string as_reqcontno, ref string as_xmllnrcv);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/SaveMBreqApv", ReplyAction="http://tempuri.org/IShrlon/SaveMBreqApvResponse")]
-        int SaveMBreqApv(string wsPass, ref Saving.str_mbreqnew astr_mbreqnew);
+        int SaveMBreqApv(string wsPass, ref Saving.WcfShrlon.str_mbreqnew astr_mbreqnew);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitListLnRcv", ReplyAction="http://tempuri.org/IShrlon/InitListLnRcvResponse")]
         string InitListLnRcv(string wsPass, string as_coopid);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/InitLnRcv_RecalInt", ReplyAction="http://tempuri.org/IShrlon/InitLnRcv_RecalIntResponse")]
-        Saving.str_slippayout InitLnRcv_RecalInt(string wsPass, Saving.str_slippayout strSlipPayOut);
+        Saving.WcfShrlon.str_slippayout InitLnRcv_RecalInt(string wsPass, Saving.WcfShrlon.str_slippayout strSlipPayOut);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/of_saveslip_lnrcv", ReplyAction="http://tempuri.org/IShrlon/of_saveslip_lnrcvResponse")]
-        int of_saveslip_lnrcv(string wsPass, ref Saving.str_slippayout strSlipPayOut);
+        int of_saveslip_lnrcv(string wsPass, ref Saving.WcfShrlon.str_slippayout strSlipPayOut);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/LoanRequestOpen", ReplyAction="http://tempuri.org/IShrlon/LoanRequestOpenResponse")]
-        Saving.str_requestopen LoanRequestOpen(string wsPass, Saving.str_requestopen strRequestOpen);
+        Saving.WcfShrlon.str_requestopen LoanRequestOpen(string wsPass, Saving.WcfShrlon.str_requestopen strRequestOpen);
         
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/IShrlon/GetShareMonthRate", ReplyAction="http://tempuri.org/IShrlon/GetShareMonthRateResponse")]
         decimal GetShareMonthRate(string wsPass, string as_sharetype, decimal adc_salary);

@@ -6,6 +6,11 @@ namespace Saving.WcfTrading {
     
     using System.ComponentModel;
     
+    // Left out of the build: the service reference generated its own str_tradesrv_oper and ITrading
+    // here. ITrading.cs declares the same 27 operations (this copy also puts DebuggerStepThrough on
+    // an interface, which C# rejects), and str_tradesrv_oper.cs declares the fuller contract under
+    // the same name (8 members in the pbservice namespace, against these 6), which is the one built.
+#if false
     [System.Runtime.Serialization.DataContractAttribute(Name="str_tradesrv_oper", Namespace="http://schemas.datacontract.org/2004/07/TradingWSServer.WcfTrading")]
     [System.SerializableAttribute()]
     public partial class str_tradesrv_oper : object, System.Runtime.Serialization.IExtensibleDataObject, System.ComponentModel.INotifyPropertyChanged {
@@ -215,6 +220,7 @@ namespace Saving.WcfTrading {
         [System.ServiceModel.OperationContractAttribute(Action="http://tempuri.org/ITrading/of_prc_cls_mth_opt", ReplyAction="http://tempuri.org/ITrading/of_prc_cls_mth_optResponse")]
         short of_prc_cls_mth_opt(string wsPass, string Branch_id, string recv_period, System.DateTime Operate_date);
     }
+#endif
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
