@@ -77,10 +77,15 @@ namespace CoreSavingLibrary
         {
             base.OnLoad(e);
             state = new WebState(Session, Request);
-            ClientScript.GetPostBackEventReference(this, "");
-            RegisterJsPostBackProperties();
             string target = IsPostBack ? Request.Form["__EVENTTARGET"] : null;
             string argument = IsPostBack ? Request.Form["__EVENTARGUMENT"] : null;
+            RunPage(target, argument);
+        }
+
+        /// <summary>Names the [JsPostBack] properties, then runs the hooks for what the client posted.</summary>
+        protected void RunPage(string target, string argument)
+        {
+            RegisterJsPostBackProperties();
             RunHooks(target, argument);
         }
 
@@ -96,6 +101,7 @@ namespace CoreSavingLibrary
 
         private void RegisterJsPostBackProperties()
         {
+            ClientScript.GetPostBackEventReference(this, "");
             StringBuilder js = new StringBuilder();
             foreach (PropertyInfo p in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
             {

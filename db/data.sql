@@ -1,0 +1,6 @@
+-- The settings data the site needs to open: one coop, one user and the menu's window groups.
+insert into cmcoopmaster (coop_id, coop_name) values ('000101', 'สหกรณ์ออมทรัพย์ทดสอบ จำกัด');
+insert into amsecusers (coop_id, user_id, user_name, full_name, user_type) values ('000101', 'admin', 'admin', 'ผู้ดูแลระบบ', 1);
+insert into amsecwinsgroup (coop_control, application, group_code, group_name, group_order) values
+  ('000101', 'shrlon', 'SL01', 'หุ้นหนี้', 1),
+  ('000101', 'mbshr', 'MB01', 'ทะเบียนสมาชิก', 2);

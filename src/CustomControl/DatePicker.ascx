@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="Saving.CustomControl.DatePicker" %>
+<input type="date" class="datepicker" />
