@@ -21,3 +21,12 @@ create table amsecwinsgroup (
   group_order decimal(4,0),
   primary key (coop_control, application, group_code)
 );
+
+create table cmdocumentcontrol (
+  coop_id varchar(6) not null,
+  document_code varchar(30) not null,
+  document_prefix varchar(10) default '' not null,
+  document_length decimal(2,0) default 8 not null,
+  last_documentno decimal(15,0) default 0 not null,
+  primary key (coop_id, document_code)
+);

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls;
 namespace CoreSavingLibrary
 {
     /// <summary>Marks a page property whose name is a client function that posts that name back.</summary>
-    [AttributeUsage(AttributeTargets.Property)]
+    [AttributeUsage(AttributeTargets.Property | AttributeTargets.Method)]
     public class JsPostBackAttribute : Attribute
     {
     }
@@ -54,6 +54,7 @@ namespace CoreSavingLibrary
         protected WebState state;
         protected DwTrans sqlca;
         protected Literal LtServerMessage;
+        protected WcfN wcf = new WcfN();
         private bool ignoreReadable;
         private List<string> onLoadedScripts = new List<string>();
         private string focusScript;

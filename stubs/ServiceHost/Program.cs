@@ -15,7 +15,10 @@ namespace ServiceHostStandIn
         public static string ConnectionString;
 
         /// <summary>The services this stand-in hosts, by the name of their .svc address.</summary>
-        private static readonly Dictionary<string, Type> Services = new Dictionary<string, Type>();
+        private static readonly Dictionary<string, Type> Services = new Dictionary<string, Type>
+        {
+            { "n_common", typeof(NCommon) },
+        };
 
         public static void Main(string[] args)
         {
