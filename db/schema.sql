@@ -1,5 +1,6 @@
 -- The tables the site's jobs read and write, in their plainest form (MariaDB, loaded in Oracle mode):
 -- the columns the pages' and controls' SQL touch. A table written through ExecuteDataSource has its key.
+create table cmcoopmaster (
   coop_id varchar(6) not null primary key,
   coop_name varchar(200)
 );
