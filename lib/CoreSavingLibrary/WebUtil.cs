@@ -8,7 +8,7 @@ using DataLibrary;
 
 namespace CoreSavingLibrary
 {
-    public static class WebUtil
+    public static partial class WebUtil
     {
         public static readonly CultureInfo EN = new CultureInfo("en-US");
 
@@ -109,6 +109,22 @@ namespace CoreSavingLibrary
         public static string GetSavingUrlCore()
         {
             return VirtualPathUtility.ToAbsolute("~/");
+        }
+
+        /// <summary>
+        /// A typed member number in the stored form: trimmed and left-padded with zeros to the
+        /// MemberNoLength setting, so "123" finds member "000123".
+        /// </summary>
+        public static string MemberNoFormat(string memberNo)
+        {
+            int length = Convert.ToInt32(System.Configuration.ConfigurationManager.AppSettings["MemberNoLength"]);
+            return (memberNo ?? "").Trim().PadLeft(length, '0');
+        }
+
+        /// <summary>Retrieves the drop-down of a DataWindow column, as DwUtil.RetrieveDDDW does.</summary>
+        public static void RetrieveDDDW(Sybase.DataWindow.Web.WebDataWindowControl dw, string column, string pbl, params object[] args)
+        {
+            DwUtil.RetrieveDDDW(dw, column, pbl, args);
         }
     }
 }
