@@ -2,7 +2,8 @@
 -- the columns the pages' and controls' SQL touch. A table written through ExecuteDataSource has its key.
 create table cmcoopmaster (
   coop_id varchar(6) not null primary key,
-  coop_name varchar(200)
+  coop_name varchar(200),
+  coop_control varchar(6)
 );
 
 create table amsecusers (
@@ -38,6 +39,8 @@ create table accmaster (
 );
 
 create table cmaccountyear (
+  coop_id varchar(6),
+  account_year decimal(4,0),
   accend_date date,
   accstart_date date
 );
