@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.Text;
 using System.Web;
 using Sybase.DataWindow.Web;
 
@@ -25,7 +24,7 @@ namespace CoreSavingLibrary
             file = Path.GetFileName(file);
             string folder = Path.Combine(HttpRuntime.AppDomainAppPath, "Report");
             Directory.CreateDirectory(folder);
-            File.WriteAllText(Path.Combine(folder, file), record, Encoding.UTF8);
+            File.WriteAllText(Path.Combine(folder, file), record);
             return VirtualPathUtility.ToAbsolute("~/Report/") + HttpUtility.UrlPathEncode(file);
         }
 
