@@ -5,3 +5,4 @@ insert into amsecusers (coop_id, user_id, user_name, full_name, user_type) value
 insert into amsecwinsgroup (coop_control, application, group_code, group_name, group_order) values
   ('000101', 'shrlon', 'SL01', 'หุ้นหนี้', 1),
   ('000101', 'mbshr', 'MB01', 'ทะเบียนสมาชิก', 2);
+insert into cmdocumentcontrol (coop_id, document_code, document_prefix, document_length, last_documentno) values ('000101', 'NPLTSUEDOCNO', 'S', 6, 0);

@@ -442,7 +442,8 @@ create table lnnplsue (
   sue_date date,
   sue_no varchar(255),
   tracking_no varchar(255),
-  workstep_code varchar(255)
+  workstep_code varchar(255),
+  primary key (coop_id, sue_no)
 );
 
 create table lnnplsuecont (
@@ -454,7 +455,8 @@ create table lnnplsuecont (
   sue_no varchar(255),
   sueintarr_amt decimal(15,2),
   sueprn_amt decimal(15,2),
-  suspect_code varchar(255)
+  suspect_code varchar(255),
+  primary key (coop_id, sue_no, loancontract_no)
 );
 
 create table lnnplsuemavcoll (
@@ -483,7 +485,8 @@ create table lnnplsuetodolist (
   todo_date date,
   todo_desc varchar(255),
   todo_status decimal(15,2),
-  todo_topic varchar(255)
+  todo_topic varchar(255),
+  primary key (coop_id, sue_no, seq_no)
 );
 
 create table lnnpltracking (
