@@ -96,6 +96,8 @@ namespace Saving.Tests
             Assert.Contains("value=\"สืบพยาน\"", site.Html);
             Assert.Contains("<option selected=\"selected\" value=\"T07002\">", site.Html);
 
+            site.JsPostBack("PostContSelect", Fields(site, "dsContlist_rowfocus", "0"));
+            Assert.Matches("value=\"48000.00\"[^>]*dsContdetail_FormView1_sueprn_amt", site.Html);
             site.JsPostBack("PostDelRowTodolist", Fields(site, "dsTodolist_rowfocus", "0"));
             Assert.DoesNotContain("value=\"ยื่นฟ้อง\"", site.Html);
             site.PostBack("Command", "SaveWebSheet", Fields(site, "dsLaw_FormView1_casered_no", "ผบ.123/2569"));
