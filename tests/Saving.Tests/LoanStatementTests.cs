@@ -9,6 +9,7 @@ namespace Saving.Tests
     public class LoanStatementTests
     {
         private const string Cancel = "Applications/shrlon/ws_sl_loansrv_ccl_contpayinstm_ctrl/ws_sl_loansrv_ccl_contpayinstm.aspx";
+        private const string Recal = "Applications/shrlon/ws_sl_recal_interest_ctrl/ws_sl_recal_interest.aspx";
 
         /// <summary>Member n (090000 + n), its prename, group and loan type, and a contract of 3 000 with 1 000 left.</summary>
         private static void Contract(string contno, int n)
@@ -133,6 +134,31 @@ namespace Saving.Tests
             SlipItem("SL09031", "L0903", "INT", "LRT", "DL09031", 0);
 
             Assert.Contains("ไม่สามารถ ยกเลิกรายการได้", OpenAndTick("L0903", "SL09031").Html);
+        }
+
+        [Fact]
+        public void StatementScreenShowsTheContractAndItsLines()
+        {
+            Contract("L0904", 4);
+            Site.Exec("insert into lncfloanintrate(coop_id,loanintrate_code,loanintrate_desc) values ('000101','94','อัตราเก้า')");
+            Site.Exec("insert into lnucfloanitemtype(loanitemtype_code,sign_flag) values ('L94',-1)");
+            Line("L0904", 1, "L94", "2026-10-31", "2026-09-01", 20m);
+            Line("L0904", 2, "L94", "2026-11-30", "2026-10-31", 10m);
+
+            Site site = new Site();
+            site.Get(Recal);
+            string html = site.JsPostBack("PostContractNo", new Dictionary<string, string> { { site.FieldName("loancontract_no"), "L0904" } });
+            Assert.Contains("value=\"090004\"", html);
+            Assert.Contains("value=\"หน่วยเก้า\"", html);
+            Assert.Contains("value=\"ฉุกเฉิน\"", html);
+            Assert.Contains("<option selected=\"selected\" value=\"94\">อัตราเก้า</option>", html);
+            Assert.Contains("value=\"DL09041\"", html);
+            Assert.Contains("value=\"31/10/2569\"", html);
+            Assert.Contains("value=\"DL09042\"", html);
+
+            html = site.JsPostBack("PostInsertRow");
+            Assert.Equal(3, Regex.Matches(html, "name=\"[^\"]+\\$ref_docno\"").Count);
+            Assert.Contains("value=\"DL09042\"", html);
         }
     }
 }
