@@ -14,7 +14,7 @@ namespace Saving.Tests
         /// <summary>Member n (090000 + n), its prename, group and loan type, and a contract of 3 000 with 1 000 left.</summary>
         private static void Contract(string contno, int n)
         {
-            string code = "9" + n;
+            string code = "09" + n;
             Site.Exec("insert into mbucfprename(prename_code,prename_desc) values (@p0,'นาย')", code);
             Site.Exec("insert into mbucfmembgroup(coop_id,membgroup_code,membgroup_desc) values ('000101',@p0,'หน่วยเก้า')", code);
             Site.Exec("insert into mbmembmaster(coop_id,member_no,prename_code,memb_name,memb_surname,membgroup_code) values ('000101',@p0,@p1,'สมชาย','ใจดี',@p1)", (90000 + n).ToString("000000"), code);
@@ -77,7 +77,7 @@ namespace Saving.Tests
             site.Get(Cancel);
             string html = site.JsPostBack("PostContractNo", new Dictionary<string, string> { { site.FieldName("loancontract_no"), "L0901" } });
             Assert.Contains("value=\"นายสมชาย ใจดี\"", html);
-            Assert.Contains("value=\"91 (ฉ) ฉุกเฉิน\"", html);
+            Assert.Contains("value=\"091 (ฉ) ฉุกเฉิน\"", html);
             Assert.Contains("value=\"1000.00\"", html);
             Assert.Contains("SL09011", html);
             Assert.Contains("SL09012", html);
@@ -140,10 +140,10 @@ namespace Saving.Tests
         public void StatementScreenShowsTheContractAndItsLines()
         {
             Contract("L0904", 4);
-            Site.Exec("insert into lncfloanintrate(coop_id,loanintrate_code,loanintrate_desc) values ('000101','94','อัตราเก้า')");
-            Site.Exec("insert into lnucfloanitemtype(loanitemtype_code,sign_flag) values ('L94',-1)");
-            Line("L0904", 1, "L94", "2026-10-31", "2026-09-01", 20m);
-            Line("L0904", 2, "L94", "2026-11-30", "2026-10-31", 10m);
+            Site.Exec("insert into lncfloanintrate(coop_id,loanintrate_code,loanintrate_desc) values ('000101','094','อัตราเก้า')");
+            Site.Exec("insert into lnucfloanitemtype(loanitemtype_code,sign_flag) values ('L094',-1)");
+            Line("L0904", 1, "L094", "2026-10-31", "2026-09-01", 20m);
+            Line("L0904", 2, "L094", "2026-11-30", "2026-10-31", 10m);
 
             Site site = new Site();
             site.Get(Recal);
@@ -151,7 +151,7 @@ namespace Saving.Tests
             Assert.Contains("value=\"090004\"", html);
             Assert.Contains("value=\"หน่วยเก้า\"", html);
             Assert.Contains("value=\"ฉุกเฉิน\"", html);
-            Assert.Contains("<option selected=\"selected\" value=\"94\">อัตราเก้า</option>", html);
+            Assert.Contains("<option selected=\"selected\" value=\"094\">อัตราเก้า</option>", html);
             Assert.Contains("value=\"DL09041\"", html);
             Assert.Contains("value=\"31/10/2569\"", html);
             Assert.Contains("value=\"DL09042\"", html);
