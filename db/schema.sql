@@ -230,6 +230,7 @@ create table lncontmaster (
   lastcalint_date date,
   lastline_no decimal(15,2),
   lastline_no_card decimal(15,2),
+  lastpage_no decimal(15,2),
   lastpage_no_card decimal(15,2),
   lastpayment_date date,
   lastrec_no decimal(15,2),
@@ -705,7 +706,9 @@ create table mbucftambol (
 
 create table shsharemaster (
   coop_id varchar(255),
+  last_stm_no decimal(15,2),
   lastline_no_card decimal(15,2),
+  lastpage_no_card decimal(15,2),
   lastrec_no_card decimal(15,2),
   member_no varchar(255),
   sharebegin_amt decimal(15,2),

@@ -160,7 +160,10 @@ namespace CoreSavingLibrary
             rowsChanged = true;
         }
 
-        /// <summary>Fills the dropdown of a column with the rows of dt; kept across postbacks.</summary>
+        /// <summary>
+        /// Fills the dropdown of a column with the rows of dt; kept across postbacks. A blank value
+        /// (the ' ' of an "all" entry) is the empty value.
+        /// </summary>
         public void DropDownDataBind(DataTable dt, string column, string textField, string valueField)
         {
             string[] texts = new string[dt.Rows.Count];
@@ -169,6 +172,7 @@ namespace CoreSavingLibrary
             {
                 texts[i] = Convert.ToString(dt.Rows[i][textField], CultureInfo.InvariantCulture);
                 values[i] = Convert.ToString(dt.Rows[i][valueField], CultureInfo.InvariantCulture);
+                if (values[i].Trim() == "") values[i] = "";
             }
             Hashtable lists = (Hashtable)ViewState["DD"] ?? new Hashtable();
             lists[column.ToLowerInvariant()] = new Pair(texts, values);

@@ -18,6 +18,7 @@ namespace ServiceHostStandIn
         private static readonly Dictionary<string, Type> Services = new Dictionary<string, Type>
         {
             { "n_common", typeof(NCommon) },
+            { "n_deposit", typeof(NDeposit) },
         };
 
         public static void Main(string[] args)

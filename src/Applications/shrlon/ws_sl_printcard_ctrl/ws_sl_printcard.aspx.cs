@@ -2,6 +2,7 @@ using System;
 using System.Web;
 using System.Web.UI.WebControls;
 using CoreSavingLibrary;
+using DataLibrary;
 using CoreSavingLibrary.WcfCommon;
 
 namespace Saving.Applications.shrlon.ws_sl_printcard_ctrl
@@ -211,6 +212,7 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_ctrl
                 string lncontno = dsList.DATA[idx].LOANCONTRACT_NO;
                 String sql = "";
                 string printdepositbook = "";
+                ndept.of_print_bookloan(state.SsWsPass, lncontno, lastrec_no_card, lastpage_no_card, lastline_no_card, true, out sql, out printdepositbook);
                 String[] pagerow = printdepositbook.Split('@');
                 int pagerow1 = int.Parse(pagerow[0]);
                 int pagerow2 = int.Parse(pagerow[1]);

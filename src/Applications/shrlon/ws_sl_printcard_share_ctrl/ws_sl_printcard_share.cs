@@ -122,7 +122,7 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_share_ctrl
                         member_no_s = "%" + dsMain.DATA[0].MEMB_NO + "%";
                     }
 
-                    dsList.RetrieveList(dsMain.DATA[0].SGROUP,dsMain.DATA[0].SGROUP, dsMain.DATA[0].SDATE, dsMain.DATA[0].EDATE, member_no_s);
+                    dsList.RetrieveList(dsMain.DATA[0].SGROUP,dsMain.DATA[0].EGROUP, dsMain.DATA[0].SDATE, dsMain.DATA[0].EDATE, member_no_s);
                     LtServerMessage.Text = WebUtil.CompleteMessage("มีจำนวนทั้งหมด  " + dsList.RowCount.ToString("#,##0") + " สัญญา");
 
                     // Numbers the rows 1..RowCount in list order, so for 3 rows LAST_PERIOD is 1,
@@ -234,6 +234,7 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_share_ctrl
 
                 string contract = "";
                 string sql = "";
+                ndept.of_print_bookloan(state.SsWsPass, mookaan, lastrec_no, lastpage_no, lastline_no, true, out contract, out sql);
 
                 string[] str = sql.Split('@');
                 int reprint_flag = int.Parse(str[0]);

@@ -129,6 +129,11 @@ namespace Saving.Applications.shrlon.ws_sl_printdept_ctrl {
             private global::System.Data.DataColumn columnATMCARD_ID;
             private global::System.Data.DataColumn columnLIMITPRNBAL_FLAG;
             private global::System.Data.DataColumn columnLIMITPRNBAL_AMT;
+            private global::System.Data.DataColumn columnLOANCONTRACT_NO;
+            private global::System.Data.DataColumn columnLOANTYPE_CODE;
+            private global::System.Data.DataColumn columnMEMB_NAME;
+            private global::System.Data.DataColumn columnPRINCIPAL_BALANCE;
+            private global::System.Data.DataColumn columnSTARTCONT_DATE;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -362,6 +367,16 @@ namespace Saving.Applications.shrlon.ws_sl_printdept_ctrl {
                 base.Columns.Add(this.columnLIMITPRNBAL_FLAG);
                 this.columnLIMITPRNBAL_AMT = new global::System.Data.DataColumn("LIMITPRNBAL_AMT", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnLIMITPRNBAL_AMT);
+                this.columnLOANCONTRACT_NO = new global::System.Data.DataColumn("LOANCONTRACT_NO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOANCONTRACT_NO);
+                this.columnLOANTYPE_CODE = new global::System.Data.DataColumn("LOANTYPE_CODE", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLOANTYPE_CODE);
+                this.columnMEMB_NAME = new global::System.Data.DataColumn("MEMB_NAME", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMEMB_NAME);
+                this.columnPRINCIPAL_BALANCE = new global::System.Data.DataColumn("PRINCIPAL_BALANCE", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPRINCIPAL_BALANCE);
+                this.columnSTARTCONT_DATE = new global::System.Data.DataColumn("STARTCONT_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTARTCONT_DATE);
             }
         }
 

@@ -1,0 +1,19 @@
+<%@ Page Language="C#" MasterPageFile="~/Frame.master" Inherits="Saving.Applications.shrlon.ws_sl_printdept_ctrl.ws_sl_printdept" %>
+<%@ Register Src="DsMain.ascx" TagPrefix="uc" TagName="DsMain" %>
+<%@ Register Src="DsList.ascx" TagPrefix="uc" TagName="DsList" %>
+<%@ Register Assembly="Sybase.DataWindow" Namespace="Sybase.DataWindow.Web" TagPrefix="dw" %>
+<asp:Content ContentPlaceHolderID="Content" runat="server">
+<script type="text/javascript">
+function SelectRow(r) { document.getElementById('HdRow2').value = r; SetColors(); }
+</script>
+<asp:Literal ID="LtServerMessage" runat="server" />
+<uc:DsMain ID="dsMain" runat="server" />
+<input type="button" value="แสดงข้อมูล" onclick="PostShowData()" />
+<input type="button" id="Button2" runat="server" value="ถัดไป" onclick="PostMemberNo()" />
+<input type="button" value="พิมพ์การ์ด" onclick="jsPrintBookCard2()" />
+<input type="button" value="พิมพ์หัวการ์ด" onclick="jsPostcovercard()" />
+<uc:DsList ID="dsList" runat="server" />
+<dw:WebDataWindowControl ID="DwPrintPrompt2" runat="server" DataWindowObject="d_sl_printcard_prompt" />
+<dw:WebDataWindowControl ID="dw_data_2" runat="server" DataWindowObject="d_sl_printcard_stm" />
+<asp:HiddenField ID="HdRow2" runat="server" ClientIDMode="Static" />
+</asp:Content>
