@@ -1,6 +1,7 @@
--- The settings data the site needs to open: one coop, its account year, one user and the menu's window groups.
+-- The settings data the site needs to open: one coop, its account year and loan constants, one user and the menu's window groups.
 insert into cmcoopmaster (coop_id, coop_name, coop_control) values ('000101', 'สหกรณ์ออมทรัพย์ทดสอบ จำกัด', '000101');
 insert into cmaccountyear (coop_id, account_year, accstart_date, accend_date) values ('000101', 2569, date '2026-01-01', date '2026-12-31');
+insert into lnloanconstant (coop_id, dayinyear, rdintdec_type) values ('000101', 365, 0);
 insert into amsecusers (coop_id, user_id, user_name, full_name, user_type) values ('000101', 'admin', 'admin', 'ผู้ดูแลระบบ', 1);
 insert into amsecwinsgroup (coop_control, application, group_code, group_name, group_order) values
   ('000101', 'shrlon', 'SL01', 'หุ้นหนี้', 1),

@@ -280,8 +280,9 @@ namespace CoreSavingLibrary
             rows.Append("]");
             Page.ClientScript.RegisterHiddenField(FocusFieldName, PostedRowFocus().ToString(CultureInfo.InvariantCulture));
             Page.ClientScript.RegisterClientScriptBlock(typeof(DataSourceBase), "DsClient", ClientLibrary, true);
+            // Startup scripts are written one after another: a new line ends a page's script that has no ';'.
             Page.ClientScript.RegisterStartupScript(typeof(DataSourceBase), clientName,
-                "var " + clientName + " = new DsClient(" + Js(FocusFieldName) + "," + Js(eventItemChanged ?? "") + ","
+                "\nvar " + clientName + " = new DsClient(" + Js(FocusFieldName) + "," + Js(eventItemChanged ?? "") + ","
                 + Js(eventClicked ?? "") + "," + rows + ");", true);
         }
 

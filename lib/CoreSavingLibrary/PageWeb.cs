@@ -154,8 +154,9 @@ namespace CoreSavingLibrary
             }
             if (js.Length > 0)
             {
+                // On a line of its own, after any startup script of the page that has no ';'.
                 ClientScript.RegisterStartupScript(typeof(PageWeb), "OnLoaded",
-                    "window.onload = function(){\n" + js + "};", true);
+                    "\nwindow.onload = function(){\n" + js + "};", true);
             }
         }
     }

@@ -92,12 +92,12 @@ namespace Saving.Applications.shrlon.dlg.w_dlg_sl_loanmember_search_ctrl
 
                 if (salary_id.Length > 0)
                 {
-                    StrWhere = WebUtil.SQLFormat(" and (  mbmembmaster.salary_id like {0}) ", "%" + salary_id + "%");
+                    StrWhere = StrWhere + WebUtil.SQLFormat(" and (  mbmembmaster.salary_id like {0}) ", "%" + salary_id + "%");
                 }
 
                 if (card_person.Length > 0)
                 {
-                    StrWhere = WebUtil.SQLFormat(" and (  mbmembmaster.card_person like {0}) ", "%" + card_person + "%");
+                    StrWhere = StrWhere + WebUtil.SQLFormat(" and (  mbmembmaster.card_person like {0}) ", "%" + card_person + "%");
                 }
 
                 if (memb_name.Length > 0)

@@ -28,6 +28,7 @@ namespace Saving.Applications.shrlon.dlg.ws_dlg_sl_collsearch_req_ctrl
         protected Label fine22;
         protected HiddenField Hdintpay;
         protected HiddenField Hdfinepay;
+        decimal interest, fine;
   
         //Post Back Parameter
         [JsPostBack]
