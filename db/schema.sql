@@ -416,10 +416,11 @@ create table lnnplmavpayout (
   mavpay_amt decimal(15,2),
   mavpay_date date,
   mavpay_docno varchar(255),
-  mavpay_status decimal(15,2),
+  mavpay_status decimal(15,2) default 1,
   member_no varchar(255),
   memcoop_id varchar(255),
-  sue_no varchar(255)
+  sue_no varchar(255),
+  primary key (coop_id, mavpay_docno)
 );
 
 create table lnnplsue (
