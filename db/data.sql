@@ -8,3 +8,4 @@ insert into amsecwinsgroup (coop_control, application, group_code, group_name, g
   ('000101', 'mbshr', 'MB01', 'ทะเบียนสมาชิก', 2);
 insert into cmdocumentcontrol (coop_id, document_code, document_prefix, document_length, last_documentno) values ('000101', 'NPLTSUEDOCNO', 'S', 6, 0);
 insert into cmdocumentcontrol (coop_id, document_code) values ('000101', 'NPLMAVPAYDOCNO');
+insert into cmdocumentcontrol (coop_id, document_code, document_prefix, document_length, last_documentno) values ('000101', 'NPLTRACKINGDOCNO', 'TR', 8, 0);

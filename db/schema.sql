@@ -497,7 +497,8 @@ create table lnnpltracking (
   memcoop_id varchar(255),
   tracking_date date,
   tracking_no varchar(255),
-  tracking_status decimal(15,2)
+  tracking_status decimal(15,2),
+  primary key (coop_id, tracking_no)
 );
 
 create table lnnpltrackingcont (
@@ -514,7 +515,17 @@ create table lnnpltrackingcont (
   debtclass_code varchar(255),
   lawold_code varchar(255),
   lawtype_code varchar(255),
-  workstep_code varchar(255)
+  workstep_code varchar(255),
+  primary key (coop_id, tracking_no, loancontract_no)
+);
+
+create table lnnpltrackingmeeting (
+  coop_id varchar(255),
+  tracking_no varchar(255),
+  seq_no decimal(15,2),
+  meeting_date date,
+  committee_code varchar(255),
+  primary key (coop_id, tracking_no, seq_no)
 );
 
 create table lnnpltrackingtodolist (
@@ -524,7 +535,8 @@ create table lnnpltrackingtodolist (
   todo_desc varchar(255),
   todo_status decimal(15,2),
   todo_topic varchar(255),
-  tracking_no varchar(255)
+  tracking_no varchar(255),
+  primary key (coop_id, tracking_no, seq_no)
 );
 
 create table lnpre_calinitsave (
@@ -600,6 +612,11 @@ create table lnucfloanobjective (
   loanobjective_amt decimal(15,2),
   loanobjective_code varchar(255),
   loanobjective_desc varchar(255)
+);
+
+create table lnucfnplcommittee (
+  committee_code varchar(255),
+  committee_desc varchar(255)
 );
 
 create table lnucfnpldebtclass (

@@ -6,7 +6,8 @@ namespace DataLibrary
 {
     /// <summary>
     /// SQL access over one connection string. Every session it opens runs in Oracle mode, so the
-    /// Oracle dialect of the pages (dual, ||, rownum, substr) is read as written.
+    /// Oracle dialect of the pages (dual, ||, rownum, substr) is read as written; outer joins marked
+    /// (+) go through OuterJoin.
     /// </summary>
     public class Sta
     {
@@ -41,7 +42,7 @@ namespace DataLibrary
         {
             DataTable dt = new DataTable();
             using (MySqlConnection con = Open(connectionString))
-            using (MySqlCommand cmd = new MySqlCommand(sql, con))
+            using (MySqlCommand cmd = new MySqlCommand(OuterJoin.Translate(sql), con))
             using (MySqlDataReader reader = cmd.ExecuteReader())
             {
                 dt.Load(reader);

@@ -114,6 +114,10 @@ namespace Saving.Applications.shrlon.ws_sl_npl_tracking_ctrl {
             base.Tables.Add(this.tableDT_MAVCOLL);
             this.tableDT_MAVSTATEMENT = new DT_MAVSTATEMENTDataTable();
             base.Tables.Add(this.tableDT_MAVSTATEMENT);
+            this.tableLNNPLTRACKINGMEETING = new LNNPLTRACKINGMEETINGDataTable();
+            base.Tables.Add(this.tableLNNPLTRACKINGMEETING);
+            this.tableDT_LIST = new DT_LISTDataTable();
+            base.Tables.Add(this.tableDT_LIST);
         }
 
         public partial class DT_MAINDataTable {
@@ -1719,6 +1723,15 @@ namespace Saving.Applications.shrlon.ws_sl_npl_tracking_ctrl {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public LNNPLSUEDataTable() {
                 this.TableName = "LNNPLSUE";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            private void InitClass() {
+                base.Columns.Add(new global::System.Data.DataColumn("SUE_NO", typeof(string), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("SUE_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element));
+                base.Columns.Add(new global::System.Data.DataColumn("COURT_NAME", typeof(string), null, global::System.Data.MappingType.Element));
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
