@@ -9,3 +9,10 @@ insert into amsecwinsgroup (coop_control, application, group_code, group_name, g
 insert into cmdocumentcontrol (coop_id, document_code, document_prefix, document_length, last_documentno) values ('000101', 'NPLTSUEDOCNO', 'S', 6, 0);
 insert into cmdocumentcontrol (coop_id, document_code) values ('000101', 'NPLMAVPAYDOCNO');
 insert into cmdocumentcontrol (coop_id, document_code, document_prefix, document_length, last_documentno) values ('000101', 'NPLTRACKINGDOCNO', 'TR', 8, 0);
+-- Document counters: loan requests and the contract numbers of the loan-request sheet.
+insert into cmdocumentcontrol (coop_id, document_code, document_prefix, document_length, last_documentno) values
+  ('000101', 'LNREQLOAN', 'RQ', 8, 0),
+  ('000101', 'CONTNO11_1', '', 8, 0),
+  ('000101', 'CONTNO14_1', '', 8, 0);
+-- The other deductions a loan request writes itself (administration fee, share purchase).
+insert into lnucfclrothertype (clrothertype_code, clrothertype_desc) values ('FSV', 'ค่าธรรมเนียมในการบริหาร'), ('SHR', 'ซื้อหุ้นเพิ่ม');

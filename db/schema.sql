@@ -45,6 +45,22 @@ create table cmaccountyear (
   accstart_date date
 );
 
+create table cmucfbank (
+  bank_code varchar(255),
+  bank_desc varchar(255)
+);
+
+create table cmucfbankbranch (
+  bank_code varchar(255),
+  branch_id varchar(255),
+  branch_name varchar(255)
+);
+
+create table cmucfmoneytype (
+  moneytype_code varchar(255),
+  moneytype_desc varchar(255)
+);
+
 create table dpdeptadvancedw (
   coop_id varchar(255),
   deptaccount_no varchar(255),
@@ -341,7 +357,11 @@ create table lnloantype (
   shrstk_buytype decimal(15,2),
   uselnreq_flag decimal(15,2),
   usemangrt_comaxvalue decimal(15,2),
-  usemangrt_mainmaxvalue decimal(15,2)
+  usemangrt_mainmaxvalue decimal(15,2),
+  loanpermgrp_code varchar(255),
+  loanright_type decimal(15,2),
+  maxsend_payamt decimal(15,2),
+  shrstkcount_flag decimal(15,2)
 );
 
 create table lnloantypebuyshare (
@@ -548,7 +568,27 @@ create table lnpre_calinitsave (
 
 create table lnprintcont (
   coop_id varchar(255),
-  loanrequest_docno varchar(255)
+  loanrequest_docno varchar(255),
+  type1 varchar(255),
+  type2 varchar(255),
+  type3 varchar(255),
+  type4 varchar(255),
+  recieve1 varchar(255),
+  recieve2 varchar(255),
+  recieve3 varchar(255),
+  recieve4 varchar(255),
+  type_pay1 varchar(255),
+  type_pay2 varchar(255),
+  type_pay3 varchar(255),
+  type_pay4 varchar(255),
+  type_code1 varchar(255),
+  type2_code1 varchar(255),
+  type3_code1 varchar(255),
+  type_land1 varchar(255),
+  type_amt1 varchar(255),
+  recieve_land1 varchar(255),
+  recieve_pay1 varchar(255),
+  recieve_amt1 varchar(255)
 );
 
 create table lnreqloan (
@@ -566,13 +606,76 @@ create table lnreqloan (
   loanrequest_docno varchar(255),
   loanrequest_status decimal(15,2),
   loantype_code varchar(255),
-  member_no varchar(255)
+  member_no varchar(255),
+  custompayment_flag decimal(15,2),
+  expense_accid varchar(255),
+  expense_bank varchar(255),
+  expense_branch varchar(255),
+  expense_code varchar(255),
+  loanobjective_code varchar(255),
+  loanobjective_desc varchar(255),
+  loanrcvfix_date date,
+  loanrcvfix_flag decimal(15,2),
+  memcoop_id varchar(255),
+  people_name1 varchar(255),
+  people_name2 varchar(255),
+  people_no1 varchar(255),
+  people_no2 varchar(255),
+  period_payamt decimal(15,2),
+  period_payment decimal(15,2)
+);
+
+create table lnreqloanclr (
+  coop_id varchar(255),
+  loanrequest_docno varchar(255),
+  loancontract_no varchar(255),
+  loantype_code varchar(255),
+  principal_balance decimal(15,2),
+  interest_amt decimal(15,2),
+  fine_amt decimal(15,2),
+  period_payment decimal(15,2),
+  clear_status decimal(15,2),
+  shrstkcount_flag decimal(15,2),
+  loanpermgrp_code varchar(255)
+);
+
+create table lnreqloanclrother (
+  coop_id varchar(255),
+  loanrequest_docno varchar(255),
+  clrothertype_code varchar(255),
+  clrother_desc varchar(255),
+  clrother_amt decimal(15,2),
+  clear_status decimal(15,2)
+);
+
+create table lnreqloancoll (
+  coop_id varchar(255),
+  loanrequest_docno varchar(255),
+  loancolltype_code varchar(255),
+  ref_collno varchar(255),
+  description varchar(255),
+  collbase_amt decimal(15,2),
+  collbase_percent decimal(15,2),
+  collmax_amt decimal(15,2),
+  collbalance_amt decimal(15,2),
+  collactive_amt decimal(15,2),
+  collactive_percent decimal(15,2),
+  collused_amt decimal(15,2)
 );
 
 create table lnreqloanperiodpaydet (
   coop_id varchar(255),
   expireperiod_date date,
-  loanrequest_docno varchar(255)
+  loanrequest_docno varchar(255),
+  period decimal(15,2),
+  principal_payment decimal(15,2)
+);
+
+create table lnreqloanregis (
+  coop_id varchar(255),
+  member_no varchar(255),
+  loantype_code varchar(255),
+  loanreqregis_amt decimal(15,2)
 );
 
 create table lnucfassettype (
@@ -583,6 +686,11 @@ create table lnucfassettype (
 
 create table lnucfbuildingtype (
   buildingtype_code varchar(255)
+);
+
+create table lnucfclrothertype (
+  clrothertype_code varchar(255),
+  clrothertype_desc varchar(255)
 );
 
 create table lnucfcollmasttype (
@@ -612,6 +720,11 @@ create table lnucfloanobjective (
   loanobjective_amt decimal(15,2),
   loanobjective_code varchar(255),
   loanobjective_desc varchar(255)
+);
+
+create table lnucfmthexptype (
+  mthexptype_code varchar(255),
+  mthexptype_desc varchar(255)
 );
 
 create table lnucfnplcommittee (
@@ -687,12 +800,17 @@ create table mbmembmaster (
   t_amphur varchar(255),
   t_province varchar(255),
   tambol_code varchar(255),
-  tambol_desc varchar(255)
+  tambol_desc varchar(255),
+  expense_accid varchar(255),
+  expense_bank varchar(255),
+  expense_branch varchar(255),
+  expense_code varchar(255)
 );
 
 create table mbucfdistrict (
   district_code varchar(255),
-  district_desc varchar(255)
+  district_desc varchar(255),
+  province_code varchar(255)
 );
 
 create table mbucfmembgroup (
@@ -719,7 +837,8 @@ create table mbucfprovince (
 
 create table mbucftambol (
   tambol_code varchar(255),
-  tambol_desc varchar(255)
+  tambol_desc varchar(255),
+  district_code varchar(255)
 );
 
 create table shsharemaster (

@@ -19,6 +19,7 @@ namespace ServiceHostStandIn
         {
             { "n_common", typeof(NCommon) },
             { "n_deposit", typeof(NDeposit) },
+            { "n_shrlon", typeof(NShrlon) },
         };
 
         public static void Main(string[] args)

@@ -253,6 +253,25 @@ namespace Sybase.DataWindow.Web
             dropDowns[column] = new string[][] { values, texts };
         }
 
+        /// <summary>
+        /// Like the control it stands in for, it knows the columns of its object from the start
+        /// (a grid filled row by row renders them all): read from DataWindow/&lt;library&gt;/&lt;object&gt;.xml.
+        /// </summary>
+        protected override void OnInit(EventArgs e)
+        {
+            base.OnInit(e);
+            string folder = Path.Combine(System.Web.HttpRuntime.AppDomainAppPath, "DataWindow");
+            if (String.IsNullOrEmpty(DataWindowObject) || !Directory.Exists(folder)) return;
+            string[] files = Directory.GetFiles(folder, DataWindowObject + ".xml", SearchOption.AllDirectories);
+            if (files.Length == 0) return;
+            XmlDocument doc = new XmlDocument();
+            doc.Load(files[0]);
+            foreach (XmlElement c in doc.DocumentElement.SelectNodes("column"))
+            {
+                SetColumns(new[] { c.GetAttribute("name") }, new[] { c.GetAttribute("type") });
+            }
+        }
+
         protected override void OnPreRender(EventArgs e)
         {
             base.OnPreRender(e);

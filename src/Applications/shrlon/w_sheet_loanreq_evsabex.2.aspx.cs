@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using DataLibrary;
 using CoreSavingLibrary;
-using CoreSavingLibrary.WebDialog;
 using CoreSavingLibrary.WcfNShrlon;
 using System.Text;
 using Sybase.DataWindow;
@@ -372,12 +371,10 @@ namespace Saving.Applications.shrlon
                     colqu = " select collmast_no,mortgage_price, estimate_price, est_percent,collmast_desc from lncollmaster where  member_no ='"
                                             + EscapeSql(membno) + "' and coop_id = '" + state.SsCoopId + "' and redeem_flag = 0 ";
                     Sdt q2 = WebUtil.QuerySdt(colqu);
-                    // The counter starts at row 1 regardless of how many rows dw_coll already
-                    // holds.
                     int i = 1;
                     while (q2.Next())
                     {
-                        dw_coll.InsertRow(0);
+                        i = dw_coll.InsertRow(0);
                         dw_coll.SetItemString(i, "loancolltype_code", "03");
                         dw_coll.SetItemString(i, "ref_collno", q2.GetString("collmast_no"));
                         dw_coll.SetItemDecimal(i, "collbase_amt", q2.GetDecimal("mortgage_price"));

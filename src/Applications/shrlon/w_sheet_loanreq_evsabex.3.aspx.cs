@@ -441,7 +441,7 @@ namespace Saving.Applications.shrlon
                     //check status ของการเคลียร์หนี้ 
                     int rowclr = 0;
                     rowclr = dw_clear.GetColumnNumber();
-                    for (int i = 0; i < rowclr; i++)
+                    for (int i = 1; i <= rowclr; i++)
                     {
                         dw_clear.SetItemDecimal(i, "clear_status", 0);
                     }
@@ -545,7 +545,7 @@ namespace Saving.Applications.shrlon
                 int i = 1;
                 while (ds.Next())
                 {
-                    dw_coll.InsertRow(0);
+                    i = dw_coll.InsertRow(0);
 
                     dw_coll.SetItemString(i, "loancolltype_code", "03");
                     dw_coll.SetItemString(i, "ref_collno", ds.GetString("collmast_no"));
