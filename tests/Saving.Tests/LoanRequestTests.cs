@@ -329,5 +329,27 @@ namespace Saving.Tests
             Post(site, "jsOpenOldDocNo", F("dw_main", 1, "loanrequest_docno"), docno);
             Assert.Equal(1m, N(site, "dw_clear", 1, "clear_status"));
         }
+
+        [Fact]
+        public void TheCommitteeLetterIsPrintedForTheOpenedRequest()
+        {
+            Setup("110071");
+            Site.Exec(@"insert into lnreqloan (coop_id, memcoop_id, loanrequest_docno, member_no, loantype_code, loanrequest_amt, loanrequest_status,
+                loanrequest_date) values ('000101', '000101', 'RQ110071', '110071', '11', 100000, 8, @p0)", new DateTime(2026, 12, 1));
+            Site site = new Site();
+            site.Get(Page);
+            Post(site, "jsOpenOldDocNo", F("dw_main", 1, "loanrequest_docno"), "RQ110071");
+            Assert.Equal("110071", V(site, "dw_main", 1, "member_no"));
+
+            Post(site, "jsPostPrtRpt");
+            Match link = Regex.Match(site.Html, "href=\"/Report/([^\"]+)\"");
+            Assert.True(link.Success, "no report link");
+            Assert.Contains("window.open('/Report/" + link.Groups[1].Value + "')", site.Html);
+            string report = new Site().Get("Report/" + link.Groups[1].Value);
+            Assert.Contains("report: r_sl_loan_req_paper", report);
+            Assert.Contains("title: หนังสือเสนอกรรมการ", report);
+            Assert.Contains("as_loanreq_docno (String): RQ110071", report);
+            Assert.Contains("as_coop_id (String): 000101", report);
+        }
     }
 }
