@@ -135,7 +135,10 @@ namespace CoreSavingLibrary
             }
         }
 
-        /// <summary>Replaces DATA's rows with the query result's, matching columns by name.</summary>
+        /// <summary>
+        /// Replaces DATA's rows with the query result's, matching columns by name; a form given no
+        /// rows is left with its blank row.
+        /// </summary>
         public void ImportData(DataTable dt)
         {
             table.Rows.Clear();
@@ -157,6 +160,7 @@ namespace CoreSavingLibrary
                 table.Rows.Add(r);
                 r.AcceptChanges();
             }
+            if (KeepsBlankRow && table.Rows.Count == 0) table.Rows.Add(BlankRow());
             rowsChanged = true;
         }
 

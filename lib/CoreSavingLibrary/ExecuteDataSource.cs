@@ -42,21 +42,34 @@ namespace CoreSavingLibrary
             sql.Add(type == ExecuteType.Insert ? t.Insert(row) : t.Update(row));
         }
 
-        /// <summary>Deletes the rows deleted from the list, updates the changed rows and inserts the new ones.</summary>
+        /// <summary>
+        /// Deletes the rows deleted from the list, updates the changed rows and inserts the new ones.
+        /// A row whose key changed is deleted and inserted anew, as a DataWindow does, so rows of the
+        /// list may trade keys (a renumbered seq_no).
+        /// </summary>
         public void AddRepeater(DataSourceRepeater ds)
         {
             TableColumns t = new TableColumns(ds.TableName);
+            List<DataRow> moved = new List<DataRow>();
             foreach (DataRow row in ds.Deleted)
             {
                 sql.Add(t.Delete(row));
             }
             foreach (DataRow row in ds.Table.Rows)
             {
-                if (row.RowState == DataRowState.Modified) sql.Add(t.Update(row));
+                if (row.RowState == DataRowState.Modified && t.KeyChanged(row))
+                {
+                    sql.Add(t.Delete(row));
+                    moved.Add(row);
+                }
             }
             foreach (DataRow row in ds.Table.Rows)
             {
-                if (row.RowState == DataRowState.Added) sql.Add(t.Insert(row));
+                if (row.RowState == DataRowState.Modified && !moved.Contains(row)) sql.Add(t.Update(row));
+            }
+            foreach (DataRow row in ds.Table.Rows)
+            {
+                if (row.RowState == DataRowState.Added || moved.Contains(row)) sql.Add(t.Insert(row));
             }
         }
 
@@ -140,6 +153,12 @@ namespace CoreSavingLibrary
             {
                 List<object> args = new List<object>();
                 return WebUtil.SQLFormat("delete from " + name + Where(row, args), args.ToArray());
+            }
+
+            /// <summary>Whether a changed row's key differs from the one it was retrieved with.</summary>
+            public bool KeyChanged(DataRow row)
+            {
+                return keys.Exists(k => Has(row, k) && !row[k, DataRowVersion.Original].Equals(row[k]));
             }
 
             private string Where(DataRow row, List<object> args)

@@ -209,6 +209,29 @@ namespace Saving.Tests
         }
 
         [Fact]
+        public void ToDosListedOutOfSeqOrderTradeNumbersOnSave()
+        {
+            Member("060011", "มาลี");
+            Case("T060011", "060011", new string[0], "เสร็จแล้ว", "ค้างอยู่");
+            Site.Exec("update lnnpltrackingtodolist set todo_status = 1 where tracking_no = 'T060011' and seq_no = 1");
+
+            // listed by status first: the open one (seq 2) comes first and is saved as 1
+            Site site = Open("T060011");
+            Save(site);
+            Assert.Contains("บันทึกสำเร็จ", site.Html);
+            Assert.Equal("ค้างอยู่", Site.Scalar("select todo_topic from lnnpltrackingtodolist where tracking_no = 'T060011' and seq_no = 1"));
+            Assert.Equal("เสร็จแล้ว", Site.Scalar("select todo_topic from lnnpltrackingtodolist where tracking_no = 'T060011' and seq_no = 2"));
+        }
+
+        [Fact]
+        public void UnknownTrackingNumberGivesAnEmptyForm()
+        {
+            Site site = Open("T069999");
+            Assert.DoesNotContain("message-", site.Html);
+            Assert.DoesNotContain("T069999", site.Html);
+        }
+
+        [Fact]
         public void ContractAddedByNumberAndContractDeletedAreWrittenOnSave()
         {
             Member("060008", "วีระ");
