@@ -351,5 +351,33 @@ namespace Saving.Tests
             Assert.Contains("as_loanreq_docno (String): RQ110071", report);
             Assert.Contains("as_coop_id (String): 000101", report);
         }
+
+        [Fact]
+        public void APartNumberOfSeveralMembersOffersTheirList()
+        {
+            Setup("110081");
+            Member("110082", "กู้", 0);
+            Site site = Start("11008");
+            Assert.Contains("CheckCountMemberNo(\"11008\")", site.Html);
+            Post(site, "jsSetDataList");
+            Assert.Contains("<datalist id=\"memberlist\"><option value=\"110081\"></option><option value=\"110082\"></option></datalist>", site.Html);
+        }
+
+        [Fact]
+        public void ACancelledRequestIsNoLongerReadBack()
+        {
+            Setup("110091");
+            Site.Exec(@"insert into lnreqloan (coop_id, memcoop_id, loanrequest_docno, member_no, loantype_code, loanrequest_amt, loanrequest_status,
+                loanrequest_date) values ('000101', '000101', 'RQ110091', '110091', '11', 100000, 8, @p0)", new DateTime(2026, 12, 1));
+            Site site = Start("110091");
+            Assert.Equal("RQ110091", V(site, "dw_main", 1, "loanrequest_docno"));
+            Post(site, "jsCancelRequest");
+            Assert.Contains("ยกเลิกใบคำขอกู้ เลขที่ RQ110091 เรียบร้อยแล้ว", site.Html);
+            Assert.Equal(-9m, Convert.ToDecimal(Site.Scalar("select loanrequest_status from lnreqloan where loanrequest_docno = 'RQ110091'")));
+
+            site = Start("110091");
+            Assert.DoesNotContain("มีใบคำขอกู้สำหรับวันที่", site.Html);
+            Assert.Equal("", V(site, "dw_main", 1, "loanrequest_docno"));
+        }
     }
 }

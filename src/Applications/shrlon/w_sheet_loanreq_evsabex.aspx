@@ -8,6 +8,7 @@ var lnreqRow = { dw_coll: '<%= HdRefcollrow.ClientID %>', dw_periodpay: '<%= Hdm
 function lnreqSet(id, v) { document.getElementById(id).value = v; }
 var lnreqChange = {
     member_no: function () { <%= jsPostmember %>; },
+    loantype_code_1: function (v, dw, t) { document.getElementsByName(t.name.replace(/_1$/, ''))[0].value = v; },
     loancontract_no: function () { <%= jsCheckloancontract_no %>; },
     loanrequest_amt: function () { <%= jsPostRequestamt %>; },
     period_payamt: function () { <%= jsPostSetPeriodPay %>; },
@@ -31,8 +32,10 @@ document.addEventListener('change', function (e) {
     var p = (e.target.name || '').split('$'), col = p[p.length - 1], dw = p[p.length - 3];
     if (!lnreqChange[col]) return;
     if (lnreqRow[dw]) lnreqSet(lnreqRow[dw], p[p.length - 2]);
-    lnreqChange[col](e.target.value, dw);
+    lnreqChange[col](e.target.value, dw, e.target);
 });
+// The members a typed number matches (JsSetDataList) are offered on the member number.
+window.addEventListener('load', function () { var m = document.getElementsByName('<%= dw_main.UniqueID %>$1$member_no')[0]; if (m) m.setAttribute('list', 'memberlist'); });
 function lnreqAskRow(f) { lnreqSet('<%= HdRowNumber.ClientID %>', prompt('แถวที่')); f(); }
 function CheckCountMemberNo(no) { <%= jsSetDataList %>; }
 </script>
