@@ -12,7 +12,6 @@ namespace Saving.Applications.mbshr.w_sheet_mbucfmembgroup_ctrl
     using System.Data.OracleClient;
     using CoreSavingLibrary;
     using CoreSavingLibrary.WebCtrl;
-    using CoreSavingLibrary.WebReport;
     public class w_sheet_mbucfmembgroup : PageWebSheet, WebSheet
     {
         protected Literal Literal1;
