@@ -88,6 +88,7 @@ namespace Saving.Applications.shrlon
                     decimal  bfintyearpaid=0,bfintyearpayout=0,takezero =0,bfinepayzero =0 ,bfyearpaid=0,bfintperiod=0;
                      bfinepaid= TdSrc.GetDecimal("bffine_arrear");
                      bfintperiod= TdSrc.GetDecimal("bfint_preiod");
+                     takezero= TdSrc.GetDecimal("bffine_preiod");
                      bfinepayout = TdSrc.GetDecimal("fine_payment");
                      bfyearpaid= TdSrc.GetDecimal("bffineyear_amt");
                      bfintyearpayout = TdSrc.GetDecimal("bfintarrear_amt");
