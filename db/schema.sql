@@ -841,6 +841,16 @@ create table mbucftambol (
   district_code varchar(255)
 );
 
+-- Stand-in for the processing server (lib/CoreSavingLibrary/WebUtil.Process.cs): each process handed over.
+create table processing_standin (
+  process_id varchar(30),
+  coop_id varchar(6),
+  entry_id varchar(30),
+  xml_args text,
+  arg1 varchar(255),
+  arg2 varchar(255),
+  entry_date date
+);
 create table shsharemaster (
   coop_id varchar(255),
   last_stm_no decimal(15,2),
