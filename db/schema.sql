@@ -685,7 +685,8 @@ create table lnucfassettype (
 );
 
 create table lnucfbuildingtype (
-  buildingtype_code varchar(255)
+  buildingtype_code varchar(255),
+  buildingtype_desc varchar(255)
 );
 
 create table lnucfclrothertype (

@@ -1,0 +1,6 @@
+<%@ Page Language="C#" MasterPageFile="~/Frame.master" Inherits="Saving.Applications.shrlon.ws_sl_const_lnucfcollmasttype_ctrl.ws_sl_const_lnucfcollmasttype" %>
+<%@ Register Src="DsList.ascx" TagPrefix="uc" TagName="DsList" %>
+<asp:Content ContentPlaceHolderID="Content" runat="server">
+<asp:Literal ID="LtServerMessage" runat="server" />
+<uc:DsList ID="dsList" runat="server" />
+</asp:Content>
