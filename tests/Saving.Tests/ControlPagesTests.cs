@@ -32,6 +32,16 @@ namespace Saving.Tests
             }
         }
 
+        /// <summary>Member 14xxxx of group G14 holding 150 shares of 10.</summary>
+        private static void Member(string memberNo, string name)
+        {
+            Site.Exec("insert into mbucfprename (prename_code, prename_desc) select 'P14', 'นาง' from dual where not exists (select 1 from mbucfprename where prename_code = 'P14')");
+            Site.Exec("insert into mbucfmembgroup (coop_id, membgroup_code, membgroup_desc) select '000101', 'G14', 'ฝ่ายสินเชื่อ' from dual where not exists (select 1 from mbucfmembgroup where membgroup_code = 'G14')");
+            Site.Exec("insert into shsharetype (sharetype_code, unitshare_value) select 'S14', 10 from dual where not exists (select 1 from shsharetype where sharetype_code = 'S14')");
+            Site.Exec("insert into mbmembmaster (coop_id, member_no, prename_code, memb_name, memb_surname, membgroup_code) values ('000101', @p0, 'P14', @p1, 'มีทรัพย์', 'G14')", memberNo, name);
+            Site.Exec("insert into shsharemaster (coop_id, member_no, sharetype_code, sharestk_amt, sharebegin_amt) values ('000101', @p0, 'S14', 150, 100)", memberNo);
+        }
+
         [Fact]
         public void WindowGroupsOfTheSessionsApplicationAreListedInGroupOrder()
         {
@@ -61,6 +71,57 @@ namespace Saving.Tests
             // a posted withdrawal and one of another date are not listed
             Assert.DoesNotContain("901.00", html);
             Assert.DoesNotContain("902.00", html);
+        }
+
+        [Fact]
+        public void ContractPrintDetailsOfTheRequestAreShownWithTheObjectiveLists()
+        {
+            Site.Exec("insert into lnucfobjectrecieve (coop_id, loanobjective_code, loanobjective_desc) values ('000101', '141', 'ซื้อบ้านสิบสี่'), ('000101', '142', 'ซื้อรถสิบสี่')");
+            Site.Exec("insert into lnprintcont (coop_id, loanrequest_docno, type1, recieve1, type_pay1) values ('000101', 'RQ14001', 'ก', 'ซื้อรถสิบสี่', 'ซื้อรถสิบสี่'), ('000101', 'RQ14002', 'เพื่อที่อยู่อาศัย', 'ซื้อบ้านสิบสี่', 'ซื้อรถสิบสี่')");
+            Site site = new Site();
+            string html = site.Get(Shrlon + "dlg/w_dlg_printcont_ctrl/w_dlg_printcont.aspx?loanrequest_docno=RQ14002");
+
+            Assert.DoesNotContain("RQ14001", html);
+            InOrder(html, "value=\"RQ14002\"", "value=\"เพื่อที่อยู่อาศัย\"", "dsMain_FormView1_recieve1", "<option value=\"\"></option>",
+                "<option selected=\"selected\" value=\"ซื้อบ้านสิบสี่\">", "<option value=\"ซื้อรถสิบสี่\">", "dsMain_FormView1_type_pay1", "<option selected=\"selected\" value=\"ซื้อรถสิบสี่\">");
+        }
+
+        [Fact]
+        public void ContractSearchListsTheContractsOfTheChosenLoanTypeLatestPaymentFirst()
+        {
+            Member("140011", "สมศรี");
+            Site.Exec("insert into lnloantype (coop_id, loantype_code, prefix, loantype_desc, uselnreq_flag) values ('000101', '141', 'ฉ', 'ฉุกเฉินสิบสี่', 1), ('000101', '142', 'ส', 'สามัญสิบสี่', 1)");
+            Site.Exec("insert into lncontmaster (coop_id, loancontract_no, member_no, loantype_code, principal_balance, lastpayment_date) values "
+                + "('000101', 'C14011', '140011', '141', 1000, @p0), ('000101', 'C14012', '140011', '141', 2000, @p1), ('000101', 'C14013', '140011', '142', 3000, @p1)",
+                new DateTime(2026, 10, 1), new DateTime(2026, 11, 1));
+            Site site = new Site();
+            site.Get(Shrlon + "dlg/ws_dlg_search_loancontract_ctrl/ws_dlg_search_loancontract.aspx");
+            Assert.Contains("<option value=\"141\">141 (ฉ) ฉุกเฉินสิบสี่</option>", site.Html);
+
+            site.JsPostBack("PostSearch", Fields(site, "dsMainSearch_FormView1_loan_type", "141"));
+            InOrder(site.Html, "value=\"C14012\"", "value=\"140011\"", "value=\"สมศรี\"", "value=\"01/11/2569\"", "value=\"2000.00\"", "value=\"C14011\"", "value=\"1000.00\"");
+            Assert.DoesNotContain("C14013", site.Html);
+
+            site.JsPostBack("PostReset");
+            Assert.DoesNotContain("C14012", site.Html);
+            Assert.Contains("<option selected=\"selected\" value=\"\"></option>", site.Html);
+        }
+
+        [Fact]
+        public void ApprovalReprintShowsTheMembersHeaderAndLoanRequests()
+        {
+            Member("140021", "สมหญิง");
+            Member("140022", "สมปอง");
+            Site.Exec("insert into lnreqloan (coop_id, loanrequest_docno, loantype_code, member_no, loanrequest_amt, loancontract_no, entry_id) values "
+                + "('000101', 'RQ14022', '141', '140021', 20000, 'C14022', 'admin'), ('000101', 'RQ14021', '141', '140021', 10000, 'C14021', 'admin'), ('000101', 'RQ14023', '141', '140022', 30000, 'C14023', 'admin')");
+            Site site = new Site();
+            site.Get(Shrlon + "ws_sl_approve_reprint_ctrl/ws_sl_approve_reprint.aspx");
+            Assert.Contains("<option value=\"admin\">admin - ผู้ดูแลระบบ</option>", site.Html);
+
+            site.JsPostBack("PostMemberNo", Fields(site, "dsMain_FormView1_member_no", "140021"));
+            InOrder(site.Html, "value=\"140021\"", "value=\"สมหญิง\"", "value=\"ฝ่ายสินเชื่อ\"", "value=\"150.00\"", "value=\"10.00\"",
+                "value=\"RQ14021\"", "value=\"140021 นาง สมหญิง มีทรัพย์\"", "value=\"10000.00\"", "value=\"C14021\"", "value=\"RQ14022\"", "value=\"20000.00\"");
+            Assert.DoesNotContain("RQ14023", site.Html);
         }
 
         [Fact]
