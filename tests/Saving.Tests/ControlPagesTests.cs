@@ -125,6 +125,29 @@ namespace Saving.Tests
         }
 
         [Fact]
+        public void CollateralMasterListsTheMembersCollateralAndShowsTheChosenOnesDeed()
+        {
+            Member("140031", "สมใจ");
+            Site.Exec("insert into lncollmaster (coop_id, collmast_no, collmast_refno, member_no, collmast_desc, collmasttype_grp, mortgage_price, estimate_price, mrtg_name1, int_rate, land_landno) values "
+                + "('000101', 'M14031', 'REF141', '140031', 'ที่ดินแปลงหนึ่ง', 'G1', 500000, 600000, 'นายจำนองหนึ่ง', 6.5, 'L141'), "
+                + "('000101', 'M14032', 'REF142', '140031', 'ที่ดินแปลงสอง', 'G2', 300000, 350000, 'นางจำนองสอง', 7, 'L142')");
+            Site.Exec("insert into lnucfcollmasttypegrp (collmasttype_grp, collmasttype_desc) values ('G1', 'ที่ดินเปล่า'), ('G2', 'ที่ดินพร้อมบ้าน')");
+            Site.Exec("insert into lncollconstant (coop_id, detail3, detail4, people_name, people_position) values ('000101', 'ข้อความสาม', 'ข้อความสี่', 'ผู้รับมอบ', 'ผู้จัดการ')");
+            Site site = new Site();
+            site.Get(Shrlon + "ws_sl_collateral_master_ctrl/ws_sl_collateral_master.aspx");
+            Assert.Contains("value=\"ผู้รับมอบ\"", site.Html);
+
+            site.JsPostBack("PostMemberNo", Fields(site, "TbMemberNo", "140031"));
+            InOrder(site.Html, "dsList_Panel2", "value=\"M14031\"", "value=\"REF141\"", "value=\"500000.00\"", "value=\"M14032\"", "value=\"REF142\"",
+                "dsColl_Panel1", "value=\"M14031\"", "value=\"600000.00\"", "value=\"L141\"", "value=\"M14032\"", "value=\"L142\"");
+
+            site.JsPostBack("PostCollmastNo", Fields(site, "dsList_rowfocus", "1"));
+            InOrder(site.Html, "dsColl_Panel1", "value=\"M14032\"", "value=\"140031\"", "value=\"นางสมใจ มีทรัพย์\"", "value=\"G14 - ฝ่ายสินเชื่อ\"", "value=\"1500.0000\"",
+                "selected=\"selected\" value=\"G2\">ที่ดินพร้อมบ้าน", "dsDetail_FormView1", "value=\"7.00\"", "value=\"นางจำนองสอง\"");
+            Assert.DoesNotContain("dsColl_Repeater2_ctl01", site.Html);
+        }
+
+        [Fact]
         public void BuildingTypesAreListedInCodeOrder()
         {
             Site.Exec("insert into lnucfbuildingtype (buildingtype_code, buildingtype_desc) values ('B142', 'ทาวน์เฮาส์'), ('B141', 'บ้านเดี่ยว')");
