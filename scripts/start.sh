@@ -41,7 +41,7 @@ echo $! >"$RUN/servicehost.pid"
 (cd "$SRC" && exec fastcgi-mono-server4 /applications=/:"$SRC" /socket=tcp:127.0.0.1:9001 >"$RUN/fastcgi.log" 2>&1) &
 echo $! >"$RUN/fastcgi.pid"
 sed -e "s#@RUN@#$RUN#g" -e "s#@SRC@#$SRC#g" "$ROOT/scripts/nginx.conf" >"$RUN/nginx.conf"
-nginx -c "$RUN/nginx.conf" &
+nginx -c "$RUN/nginx.conf" >"$RUN/nginx.log" 2>&1 &
 echo $! >"$RUN/nginx.pid"
 
 for i in $(seq 1 120); do
