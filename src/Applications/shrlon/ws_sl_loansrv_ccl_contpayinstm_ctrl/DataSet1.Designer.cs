@@ -99,6 +99,7 @@ namespace Saving.Applications.shrlon.ws_sl_loansrv_ccl_contpayinstm_ctrl {
             private global::System.Data.DataColumn columnBFFINEARR_5YEARS;
             private global::System.Data.DataColumn columnPRTCARD_FLAG;
             private global::System.Data.DataColumn columnPRTBOOK_FLAG;
+            private global::System.Data.DataColumn columnoperate_flag;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
@@ -107,6 +108,54 @@ namespace Saving.Applications.shrlon.ws_sl_loansrv_ccl_contpayinstm_ctrl {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn operate_flagColumn {
+                get {
+                    return this.columnoperate_flag;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn REF_SLIPNOColumn {
+                get {
+                    return this.columnREF_SLIPNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn REF_DOCNOColumn {
+                get {
+                    return this.columnREF_DOCNO;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn INTEREST_PAYMENTColumn {
+                get {
+                    return this.columnINTEREST_PAYMENT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public global::System.Data.DataColumn PRINCIPAL_PAYMENTColumn {
+                get {
+                    return this.columnPRINCIPAL_PAYMENT;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public LNCONTSTATEMENTRow this[int index] {
+                get {
+                    return ((LNCONTSTATEMENTRow)(this.Rows[index]));
+                }
             }
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -240,15 +289,100 @@ namespace Saving.Applications.shrlon.ws_sl_loansrv_ccl_contpayinstm_ctrl {
                 base.Columns.Add(this.columnPRTCARD_FLAG);
                 this.columnPRTBOOK_FLAG = new global::System.Data.DataColumn("PRTBOOK_FLAG", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPRTBOOK_FLAG);
+                this.columnoperate_flag = new global::System.Data.DataColumn("operate_flag", typeof(decimal), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnoperate_flag);
             }
         }
 
         public partial class LNCONTSTATEMENTRow : global::System.Data.DataRow {
 
+            private LNCONTSTATEMENTDataTable tableLNCONTSTATEMENT;
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal LNCONTSTATEMENTRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
+                this.tableLNCONTSTATEMENT = ((LNCONTSTATEMENTDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public decimal operate_flag {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLNCONTSTATEMENT.operate_flagColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'operate_flag\' in table \'LNCONTSTATEMENT\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLNCONTSTATEMENT.operate_flagColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string REF_SLIPNO {
+                get {
+                    try {
+                        return ((string)(this[this.tableLNCONTSTATEMENT.REF_SLIPNOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'REF_SLIPNO\' in table \'LNCONTSTATEMENT\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLNCONTSTATEMENT.REF_SLIPNOColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public string REF_DOCNO {
+                get {
+                    try {
+                        return ((string)(this[this.tableLNCONTSTATEMENT.REF_DOCNOColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'REF_DOCNO\' in table \'LNCONTSTATEMENT\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLNCONTSTATEMENT.REF_DOCNOColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public decimal INTEREST_PAYMENT {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLNCONTSTATEMENT.INTEREST_PAYMENTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'INTEREST_PAYMENT\' in table \'LNCONTSTATEMENT\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLNCONTSTATEMENT.INTEREST_PAYMENTColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
+            public decimal PRINCIPAL_PAYMENT {
+                get {
+                    try {
+                        return ((decimal)(this[this.tableLNCONTSTATEMENT.PRINCIPAL_PAYMENTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'PRINCIPAL_PAYMENT\' in table \'LNCONTSTATEMENT\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableLNCONTSTATEMENT.PRINCIPAL_PAYMENTColumn] = value;
+                }
             }
         }
 
