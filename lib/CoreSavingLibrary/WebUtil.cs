@@ -48,14 +48,15 @@ namespace CoreSavingLibrary
             return Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
-        public static DataTable Query(string sql)
+        /// <summary>Runs one statement; the values are bound as its parameters @p0, @p1, ...</summary>
+        public static DataTable Query(string sql, params object[] values)
         {
-            return new Sta(ConnectionString).QueryTable(sql);
+            return new Sta(ConnectionString).QueryTable(sql, values);
         }
 
-        public static Sdt QuerySdt(string sql)
+        public static Sdt QuerySdt(string sql, params object[] values)
         {
-            return new Sta(ConnectionString).Query(sql);
+            return new Sta(ConnectionString).Query(sql, values);
         }
 
         public static string CompleteMessage(string text)

@@ -6,8 +6,9 @@ namespace DataLibrary
 {
     /// <summary>
     /// SQL access over one connection string. Every session it opens runs in Oracle mode, so the
-    /// Oracle dialect of the pages (dual, ||, rownum, substr) is read as written; outer joins marked
-    /// (+) go through OuterJoin.
+    /// Oracle dialect of the pages (dual, ||, rownum, substr) and their string literals are read as
+    /// written; outer joins marked (+) go through OuterJoin. Values given with a statement are bound
+    /// as its parameters @p0, @p1, ...
     /// </summary>
     public class Sta
     {
@@ -22,7 +23,7 @@ namespace DataLibrary
         {
             MySqlConnection con = new MySqlConnection(connectionString);
             con.Open();
-            using (MySqlCommand cmd = new MySqlCommand("SET SESSION sql_mode='ORACLE'", con))
+            using (MySqlCommand cmd = new MySqlCommand("SET SESSION sql_mode='ORACLE,NO_BACKSLASH_ESCAPES'", con))
             {
                 cmd.ExecuteNonQuery();
             }
@@ -33,19 +34,25 @@ namespace DataLibrary
         /// Runs one statement and commits it on its own. A SELECT gives its rows; any other
         /// statement gives an empty result.
         /// </summary>
-        public Sdt Query(string sql)
+        public Sdt Query(string sql, params object[] values)
         {
-            return new Sdt(QueryTable(sql));
+            return new Sdt(QueryTable(sql, values));
         }
 
-        public DataTable QueryTable(string sql)
+        public DataTable QueryTable(string sql, params object[] values)
         {
             DataTable dt = new DataTable();
             using (MySqlConnection con = Open(connectionString))
             using (MySqlCommand cmd = new MySqlCommand(OuterJoin.Translate(sql), con))
-            using (MySqlDataReader reader = cmd.ExecuteReader())
             {
-                dt.Load(reader);
+                for (int i = 0; values != null && i < values.Length; i++)
+                {
+                    cmd.Parameters.AddWithValue("@p" + i, values[i] ?? DBNull.Value);
+                }
+                using (MySqlDataReader reader = cmd.ExecuteReader())
+                {
+                    dt.Load(reader);
+                }
             }
             return dt;
         }
