@@ -13,6 +13,25 @@ namespace CoreSavingLibrary
         Update
     }
 
+    /// <summary>One statement of SQL with the values bound as its parameters @p0, @p1, ...</summary>
+    public class SqlStatement
+    {
+        public readonly string Text;
+        public readonly object[] Values;
+
+        public SqlStatement(string text, params object[] values)
+        {
+            Text = text;
+            Values = values;
+        }
+
+        /// <summary>A statement a page writes whole, with no values to bind.</summary>
+        public static implicit operator SqlStatement(string text)
+        {
+            return new SqlStatement(text);
+        }
+    }
+
     /// <summary>
     /// Writes data sources to their TableName. AddFormView and AddRepeater put the statements for
     /// the rows into SQL, beside any statement the page adds; Execute runs everything in SQL in one
@@ -22,14 +41,14 @@ namespace CoreSavingLibrary
     public class ExecuteDataSource
     {
         private PageWeb page;
-        private List<string> sql = new List<string>();
+        private List<SqlStatement> sql = new List<SqlStatement>();
 
         public ExecuteDataSource(PageWeb page)
         {
             this.page = page;
         }
 
-        public List<string> SQL
+        public List<SqlStatement> SQL
         {
             get { return sql; }
         }
@@ -79,10 +98,14 @@ namespace CoreSavingLibrary
             using (MySqlConnection con = Sta.Open(page.State.SsConnectionString))
             using (MySqlTransaction tr = con.BeginTransaction())
             {
-                foreach (string statement in sql)
+                foreach (SqlStatement statement in sql)
                 {
-                    using (MySqlCommand cmd = new MySqlCommand(statement, con, tr))
+                    using (MySqlCommand cmd = new MySqlCommand(statement.Text, con, tr))
                     {
+                        for (int i = 0; i < statement.Values.Length; i++)
+                        {
+                            cmd.Parameters.AddWithValue("@p" + i, statement.Values[i] ?? DBNull.Value);
+                        }
                         cmd.ExecuteNonQuery();
                     }
                 }
@@ -99,18 +122,18 @@ namespace CoreSavingLibrary
 
             public TableColumns(string tableName)
             {
-                DataTable dt = WebUtil.Query(WebUtil.SQLFormat(
-                    "select table_name, column_name from information_schema.columns where table_schema = database() and lower(table_name) = lower({0}) order by ordinal_position",
-                    tableName));
+                DataTable dt = WebUtil.Query(
+                    "select table_name, column_name from information_schema.columns where table_schema = database() and lower(table_name) = lower(@p0) order by ordinal_position",
+                    tableName);
                 if (dt.Rows.Count == 0) throw new Exception("Table " + tableName + " not found");
                 name = dt.Rows[0]["table_name"].ToString();
                 foreach (DataRow r in dt.Rows)
                 {
                     columns.Add(r["column_name"].ToString());
                 }
-                dt = WebUtil.Query(WebUtil.SQLFormat(
-                    "select column_name from information_schema.key_column_usage where table_schema = database() and table_name = {0} and constraint_name = 'PRIMARY' order by ordinal_position",
-                    name));
+                dt = WebUtil.Query(
+                    "select column_name from information_schema.key_column_usage where table_schema = database() and table_name = @p0 and constraint_name = 'PRIMARY' order by ordinal_position",
+                    name);
                 if (dt.Rows.Count == 0) throw new Exception("Table " + name + " has no primary key");
                 foreach (DataRow r in dt.Rows)
                 {
@@ -119,7 +142,7 @@ namespace CoreSavingLibrary
             }
 
             /// <summary>An insert of the row's non-null values.</summary>
-            public string Insert(DataRow row)
+            public SqlStatement Insert(DataRow row)
             {
                 List<object> args = new List<object>();
                 StringBuilder names = new StringBuilder();
@@ -128,31 +151,31 @@ namespace CoreSavingLibrary
                 {
                     if (!Has(row, c) || row[c] == DBNull.Value) continue;
                     names.Append(args.Count == 0 ? "" : ", ").Append(c);
-                    values.Append(args.Count == 0 ? "{" : ", {").Append(args.Count).Append("}");
+                    values.Append(args.Count == 0 ? "@p" : ", @p").Append(args.Count);
                     args.Add(row[c]);
                 }
-                return WebUtil.SQLFormat("insert into " + name + " (" + names + ") values (" + values + ")", args.ToArray());
+                return new SqlStatement("insert into " + name + " (" + names + ") values (" + values + ")", args.ToArray());
             }
 
             /// <summary>An update of all the row's columns, keys included, where the key is as retrieved.</summary>
-            public string Update(DataRow row)
+            public SqlStatement Update(DataRow row)
             {
                 List<object> args = new List<object>();
                 StringBuilder set = new StringBuilder();
                 foreach (string c in columns)
                 {
                     if (!Has(row, c)) continue;
-                    set.Append(args.Count == 0 ? "" : ", ").Append(c).Append(" = {").Append(args.Count).Append("}");
+                    set.Append(args.Count == 0 ? "" : ", ").Append(c).Append(" = @p").Append(args.Count);
                     args.Add(row[c]);
                 }
-                return WebUtil.SQLFormat("update " + name + " set " + set + Where(row, args), args.ToArray());
+                return new SqlStatement("update " + name + " set " + set + Where(row, args), args.ToArray());
             }
 
             /// <summary>A delete of the row by its key; the row holds the values it was retrieved with.</summary>
-            public string Delete(DataRow row)
+            public SqlStatement Delete(DataRow row)
             {
                 List<object> args = new List<object>();
-                return WebUtil.SQLFormat("delete from " + name + Where(row, args), args.ToArray());
+                return new SqlStatement("delete from " + name + Where(row, args), args.ToArray());
             }
 
             /// <summary>Whether a changed row's key differs from the one it was retrieved with.</summary>
@@ -168,7 +191,7 @@ namespace CoreSavingLibrary
                 foreach (string k in keys)
                 {
                     if (!Has(row, k)) throw new Exception("Key column " + k + " of " + name + " is not in " + row.Table.TableName);
-                    where.Append(where.Length == 0 ? " where " : " and ").Append(k).Append(" = {").Append(args.Count).Append("}");
+                    where.Append(where.Length == 0 ? " where " : " and ").Append(k).Append(" = @p").Append(args.Count);
                     args.Add(row[k, version]);
                 }
                 return where.ToString();

@@ -27,16 +27,16 @@ namespace Saving.Tests
             site.PostBack("Command", "SaveWebSheet", new Dictionary<string, string>
             {
                 { site.FieldName("membgroup_desc_" + r1), "กลุ่มใหม่" }, { site.FieldName("membgroup_control_" + r1), "X1" },
-                { site.FieldName("membgroup_desc_" + r2), "O'Neil" }, { site.FieldName("membgroup_control_" + r2), "X2" },
+                { site.FieldName("membgroup_desc_" + r2), "O'Neil C:\\x" }, { site.FieldName("membgroup_control_" + r2), "X2" },
             });
 
             Assert.Contains("บันทึกข้อมูลสำเร็จ", site.Html);
             Assert.Contains("value=\"กลุ่มใหม่\"", site.Html);
-            Assert.Contains("value=\"O&#39;Neil\"", site.Html);
+            Assert.Contains("value=\"O&#39;Neil C:\\x\"", site.Html);
             DataTable dt = Site.Query("select membgroup_desc, membgroup_control from mbucfmembgroup where membgroup_code in ('1001', '1002') order by membgroup_code");
             Assert.Equal(new object[] { "กลุ่มใหม่", "X1" }, dt.Rows[0].ItemArray);
-            // a quote in the text is written as it was typed
-            Assert.Equal(new object[] { "O'Neil", "X2" }, dt.Rows[1].ItemArray);
+            // a quote and a backslash in the text are written as they were typed
+            Assert.Equal(new object[] { "O'Neil C:\\x", "X2" }, dt.Rows[1].ItemArray);
         }
     }
 }
