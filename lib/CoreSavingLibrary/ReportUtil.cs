@@ -21,9 +21,9 @@ namespace CoreSavingLibrary
         private static string[] MinMax(string column, string table)
         {
             WebState state = new WebState(HttpContext.Current.Session, HttpContext.Current.Request);
-            DataTable dt = WebUtil.Query(WebUtil.SQLFormat(
-                "select min(" + column + ") as min_code, max(" + column + ") as max_code from " + table + " where coop_id = {0}",
-                state.SsCoopControl));
+            DataTable dt = WebUtil.Query(
+                "select min(" + column + ") as min_code, max(" + column + ") as max_code from " + table + " where coop_id = @p0",
+                state.SsCoopControl);
             return new string[] { dt.Rows[0]["min_code"].ToString(), dt.Rows[0]["max_code"].ToString() };
         }
     }

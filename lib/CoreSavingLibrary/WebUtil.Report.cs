@@ -37,8 +37,7 @@ namespace CoreSavingLibrary
         /// <summary>The coop's account year (cmaccountyear.account_year) whose period holds the date.</summary>
         public static int GetAccyear(string coopId, DateTime date)
         {
-            string sql = SQLFormat("select account_year from cmaccountyear where coop_id = {0} and {1} between accstart_date and accend_date", coopId, date);
-            return Convert.ToInt32(Query(sql).Rows[0][0]);
+            return Convert.ToInt32(Query("select account_year from cmaccountyear where coop_id = @p0 and @p1 between accstart_date and accend_date", coopId, date).Rows[0][0]);
         }
     }
 }

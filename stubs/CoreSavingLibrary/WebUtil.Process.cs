@@ -12,8 +12,8 @@ namespace CoreSavingLibrary
         /// <summary>Hands a process and its options (the option DataWindow's XML) to the processing server.</summary>
         public static string runProcessing(WebState state, string processId, string xmlArgs, string arg1, string arg2)
         {
-            QuerySdt(SQLFormat("insert into processing_standin (process_id, coop_id, entry_id, xml_args, arg1, arg2, entry_date) values ({0},{1},{2},{3},{4},{5},{6})",
-                processId, state.SsCoopControl, state.SsUsername, xmlArgs, arg1, arg2, DateTime.Now));
+            QuerySdt("insert into processing_standin (process_id, coop_id, entry_id, xml_args, arg1, arg2, entry_date) values (@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                processId, state.SsCoopControl, state.SsUsername, xmlArgs, arg1, arg2, DateTime.Now);
             return "<div id=\"process\">" + processId + "</div>";
         }
 

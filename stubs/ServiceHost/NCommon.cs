@@ -1,6 +1,5 @@
 // Stand-in for the business application server's common service (see Program.cs).
 using System;
-using CoreSavingLibrary;
 using CoreSavingLibrary.WcfNCommon;
 using DataLibrary;
 
@@ -15,10 +14,10 @@ namespace ServiceHostStandIn
         public string of_getnewdocno(string wsPass, string coopId, string documentCode)
         {
             Sta ta = new Sta(Program.ConnectionString);
-            ta.Query(WebUtil.SQLFormat("update cmdocumentcontrol set last_documentno = last_documentno + 1 where coop_id = {0} and document_code = {1}",
-                coopId, documentCode));
-            Sdt dt = ta.Query(WebUtil.SQLFormat("select document_prefix, document_length, last_documentno from cmdocumentcontrol where coop_id = {0} and document_code = {1}",
-                coopId, documentCode));
+            ta.Query("update cmdocumentcontrol set last_documentno = last_documentno + 1 where coop_id = @p0 and document_code = @p1",
+                coopId, documentCode);
+            Sdt dt = ta.Query("select document_prefix, document_length, last_documentno from cmdocumentcontrol where coop_id = @p0 and document_code = @p1",
+                coopId, documentCode);
             if (!dt.Next())
             {
                 throw new Exception("ไม่พบเลขที่เอกสาร " + documentCode);

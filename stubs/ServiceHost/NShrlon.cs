@@ -1,7 +1,6 @@
 // Stand-in for the business application server's loan service (see Program.cs): the collateral
 // checks of a loan request, computed from the share, collateral, contract and request tables.
 using System;
-using CoreSavingLibrary;
 using CoreSavingLibrary.WcfNShrlon;
 using DataLibrary;
 
@@ -13,8 +12,8 @@ namespace ServiceHostStandIn
         public int of_isvalidcoll(string wsPass, string as_reqlntype, string as_colltype, string as_refcoopid, string as_refcollno)
         {
             string sql = as_colltype == "03"
-                ? "select 1 from lncollmaster where coop_id = {0} and collmast_no = {1} and redeem_flag = 0"
-                : "select 1 from mbmembmaster where coop_id = {0} and member_no = {1} and resign_status = 0";
+                ? "select 1 from lncollmaster where coop_id = @p0 and collmast_no = @p1 and redeem_flag = 0"
+                : "select 1 from mbmembmaster where coop_id = @p0 and member_no = @p1 and resign_status = 0";
             return Query(sql, as_refcoopid, as_refcollno).Next() ? 1 : 0;
         }
 
@@ -25,12 +24,12 @@ namespace ServiceHostStandIn
         public int of_getcollpermiss(string wsPass, string as_loantype, string as_colltype, string as_refcoopid, string as_refcollno, DateTime adtm_check, out decimal adc_permiss, out decimal adc_maxcoll, out decimal adc_percent)
         {
             Sdt dt = Query(as_colltype == "03"
-                ? "select estimate_price as permiss from lncollmaster where coop_id = {0} and collmast_no = {1}"
+                ? "select estimate_price as permiss from lncollmaster where coop_id = @p0 and collmast_no = @p1"
                 : @"select sum(s.sharestk_amt * t.unitshare_value) as permiss from shsharemaster s
-                    join shsharetype t on t.sharetype_code = s.sharetype_code where s.coop_id = {0} and s.member_no = {1}",
+                    join shsharetype t on t.sharetype_code = s.sharetype_code where s.coop_id = @p0 and s.member_no = @p1",
                 as_refcoopid, as_refcollno);
             adc_permiss = dt.Next() ? dt.GetDecimal("permiss") : 0;
-            dt = Query("select coll_percent from lnloantypecolluse where coop_id = {0} and loantype_code = {1} and loancolltype_code = {2}",
+            dt = Query("select coll_percent from lnloantypecolluse where coop_id = @p0 and loantype_code = @p1 and loancolltype_code = @p2",
                 as_refcoopid, as_loantype, as_colltype);
             adc_percent = dt.Next() ? dt.GetDecimal("coll_percent") : 0;
             adc_maxcoll = adc_permiss * adc_percent / 100;
@@ -54,7 +53,7 @@ namespace ServiceHostStandIn
         {
             Sdt dt = Query(@"select r.loanrequest_docno as doc_no, r.loanrequest_amt from lnreqloancoll c
                 join lnreqloan r on r.coop_id = c.coop_id and r.loanrequest_docno = c.loanrequest_docno
-                where c.coop_id = {0} and c.ref_collno = {1} and c.loancolltype_code = {2} and r.loanrequest_status in (8, 11)",
+                where c.coop_id = @p0 and c.ref_collno = @p1 and c.loancolltype_code = @p2 and r.loanrequest_status in (8, 11)",
                 as_coopid, as_refcollno, as_colltype);
             return Sum(dt, "loanrequest_amt", as_excludereq);
         }
@@ -63,7 +62,7 @@ namespace ServiceHostStandIn
         {
             return Query(@"select m.loancontract_no as doc_no, m.principal_balance, 1 as n from lncontcoll c
                 join lncontmaster m on m.coop_id = c.coop_id and m.loancontract_no = c.loancontract_no
-                where c.coop_id = {0} and c.ref_collno = {1} and c.loancolltype_code = {2} and m.contract_status = 1",
+                where c.coop_id = @p0 and c.ref_collno = @p1 and c.loancolltype_code = @p2 and m.contract_status = 1",
                 coopId, collNo, colltype);
         }
 
@@ -81,7 +80,7 @@ namespace ServiceHostStandIn
 
         private static Sdt Query(string sql, params object[] args)
         {
-            return new Sta(Program.ConnectionString).Query(WebUtil.SQLFormat(sql, args));
+            return new Sta(Program.ConnectionString).Query(sql, args);
         }
     }
 }

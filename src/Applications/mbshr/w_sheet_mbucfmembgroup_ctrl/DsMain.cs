@@ -37,12 +37,10 @@ namespace Saving.Applications.mbshr.w_sheet_mbucfmembgroup_ctrl
                             MBUCFMEMBGROUP.MEMBGROUP_DESC,
                             MBUCFMEMBGROUP.MEMBGROUP_CONTROL
                     FROM MBUCFMEMBGROUP
-                    WHERE MBUCFMEMBGROUP.COOP_ID = {0}
+                    WHERE MBUCFMEMBGROUP.COOP_ID = @p0
                     ORDER BY MBUCFMEMBGROUP.MEMBGROUP_CODE";
 
-            sql = WebUtil.SQLFormat(sql, state.SsCoopControl);
-
-            DataTable dt = WebUtil.Query(sql);
+            DataTable dt = WebUtil.Query(sql, state.SsCoopControl);
 
             ImportData(dt);
         }

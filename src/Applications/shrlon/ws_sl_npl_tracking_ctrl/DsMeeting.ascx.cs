@@ -45,11 +45,10 @@ public class DsMeeting : DataSourceRepeater
                                 lnnpltrackingmeeting.meeting_date,
                                 lnnpltrackingmeeting.committee_code
                            from lnnpltrackingmeeting
-                          where (lnnpltrackingmeeting.coop_id = {0}) and
-                                (lnnpltrackingmeeting.tracking_no = {1})
+                          where (lnnpltrackingmeeting.coop_id = @p0) and
+                                (lnnpltrackingmeeting.tracking_no = @p1)
                           order by lnnpltrackingmeeting.seq_no";
-        sqlMt = WebUtil.SQLFormat(sqlMt, state.SsCoopControl, tracking_no);
-        DataTable MT = WebUtil.Query(sqlMt);
+        DataTable MT = WebUtil.Query(sqlMt, state.SsCoopControl, tracking_no);
         ImportData(MT);
     }
 
