@@ -1,5 +1,6 @@
 // Stand-in for the business application server's deposit service (see Program.cs): the loan
-// passbook and card printing operations, computed from the contract's statement (lncontstatement).
+// passbook and card printing operations, computed from the contract's statement (lncontstatement)
+// or, for a share card, the member's share statement (shsharestatement).
 using System;
 using System.Collections.Generic;
 using CoreSavingLibrary;
@@ -14,17 +15,23 @@ namespace ServiceHostStandIn
         private const int PageLines = 22;
 
         /// <summary>
-        /// The statement lines to print after the last printed record recNo: their seq_no joined by
-        /// "," in stmNos. printPage is "status@page" from the position given: status 1 when the
-        /// lines run past the last line of the page (printing goes on to a new page), else 0, and
-        /// the page the last of them lands on. Returns the number of lines.
+        /// The statement lines to print after the last printed record recNo, as many as fit below
+        /// line lineNo (the last line used) on the page: their seq_no joined by "," in stmNos.
+        /// accountNo is a contract, else (the share card) a member number. printPage is
+        /// "status@record": status 1 when lines remain for a new page, else 0, and the seq_no of
+        /// the last line returned (recNo when none), after which the new page starts.
+        /// Returns the number of lines.
         /// </summary>
         public int of_print_bookloan(string wsPass, string accountNo, short recNo, short pageNo, short lineNo, bool flag, out string stmNos, out string printPage)
         {
-            List<string> lines = Lines("select seq_no from lncontstatement where loancontract_no = {0} and seq_no > {1} order by seq_no",
-                accountNo, recNo);
-            int end = lineNo + lines.Count;
-            printPage = (end > PageLines ? 1 : 0) + "@" + (pageNo + Math.Max(end - 1, 0) / PageLines);
+            string sql = new Sta(Program.ConnectionString).Query("select 1 from lncontmaster where loancontract_no = @p0", accountNo).Next()
+                ? "select seq_no from lncontstatement where loancontract_no = @p0 and seq_no > @p1 order by seq_no"
+                : "select seq_no from shsharestatement where member_no = @p0 and seq_no > @p1 order by seq_no";
+            List<string> lines = Lines(sql, accountNo, recNo);
+            int fit = Math.Max(PageLines - lineNo, 0);
+            int status = lines.Count > fit ? 1 : 0;
+            if (status == 1) lines.RemoveRange(fit, lines.Count - fit);
+            printPage = status + "@" + (lines.Count > 0 ? lines[lines.Count - 1] : recNo.ToString());
             stmNos = String.Join(",", lines);
             return lines.Count;
         }
@@ -35,16 +42,16 @@ namespace ServiceHostStandIn
         /// </summary>
         public int of_print_bookloan_firstpage(string wsPass, string accountNo, DateTime workDate, string plegSig, out string stmNo, int seq, string guarSig1, string guarSig2)
         {
-            List<string> lines = Lines("select seq_no from lncontstatement where loancontract_no = {0} and seq_no > {1} and slip_date <= {2} order by seq_no",
+            List<string> lines = Lines("select seq_no from lncontstatement where loancontract_no = @p0 and seq_no > @p1 and slip_date <= @p2 order by seq_no",
                 accountNo, seq, workDate);
             if (lines.Count > PageLines) lines.RemoveRange(PageLines, lines.Count - PageLines);
             stmNo = String.Join(",", lines);
             return lines.Count;
         }
 
-        private static List<string> Lines(string sql, params object[] args)
+        private static List<string> Lines(string sql, params object[] values)
         {
-            Sdt dt = new Sta(Program.ConnectionString).Query(WebUtil.SQLFormat(sql, args));
+            Sdt dt = new Sta(Program.ConnectionString).Query(sql, values);
             List<string> lines = new List<string>();
             while (dt.Next()) lines.Add(dt.GetInt32("seq_no").ToString());
             return lines;

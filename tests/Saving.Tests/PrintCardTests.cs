@@ -189,20 +189,26 @@ namespace Saving.Tests
         }
 
         [Fact]
-        public void LoanCardRunningPastTheLastLineRestartsAtLineOneAndAsksForANewCard()
+        public void LoanCardRunningPastTheLastLineGoesOnToANewCardAfterTheLastPrintedLine()
         {
             Member("051601", "0517");
-            Contract("05C1601", "051601", 20, 1, "2026-03-10", "LON", 2, "2026-03-11", "LPX", 3, "2026-03-12", "LPX", 4, "2026-03-13", "LPX");
+            Contract("05C1601", "051601", 20, 1, "2026-03-10", "LON", 2, "2026-03-11", "LPX", 3, "2026-03-12", "LPX", 4, "2026-03-13", "LPX", 5, "2026-03-14", "LPX");
             Site site = Show(LoanCard, "01/03/2569", "31/03/2569", "0517", "0517");
             site.JsPostBack("SetColors", Select(0));
 
             site.JsPostBack("jsPrintBookCard2");
 
-            Assert.Equal(new[] { "loan_bookcard: 2,3,4" }, Printed(site));
+            // lines 21 and 22 of the card are left
+            Assert.Equal(new[] { "loan_bookcard: 2,3" }, Printed(site));
             Assert.Contains("rePrintBookCard('05C1601')", site.Html);
             Assert.Equal(1m, Dw(site, "DwPrintPrompt2", "lastline_no_card"));
-            Assert.Equal(2m, Dw(site, "DwPrintPrompt2", "lastrec_no_card"));
+            Assert.Equal(3m, Dw(site, "DwPrintPrompt2", "lastrec_no_card"));
             Assert.Equal(1m, Site.Scalar("select lastline_no_card from lncontmaster where loancontract_no = '05C1601'"));
+
+            // the user confirms the new card
+            site.JsPostBack("jsPrintBookCard2");
+            Assert.Equal(new[] { "loan_bookcard: 4,5" }, Printed(site));
+            Assert.DoesNotContain("rePrintBookCard('", site.Html);
         }
 
         [Fact]
@@ -233,6 +239,8 @@ namespace Saving.Tests
             Member("052201", "0524", 1000);
             Member("052202", "0524", 1000);
             ShareSlip("052201", 4, "2026-03-01", "B/F");
+            ShareSlip("052201", 5, "2026-03-01", "SPM");
+            ShareSlip("052201", 6, "2026-04-01", "SPM");
             ShareSlip("052202", 1, "2026-03-02", "SPM");
             Site site = Show(ShareCard, "01/03/2569", "31/03/2569", "0524", "0524", "02");
             site.JsPostBack("PostMemberNo");
@@ -243,7 +251,7 @@ namespace Saving.Tests
 
             site = Show(ShareCard, "01/03/2569", "31/03/2569", "0524", "0524", "01");
             site.JsPostBack("PostMemberNo");
-            Assert.Equal(new[] { "share_printcard: " }, Printed(site));
+            Assert.Equal(new[] { "share_printcard: 5,6" }, Printed(site));
             Assert.Equal(1m, Dw(site, "DwPrintPrompt2", "lastpage_no_card"));
             Assert.Equal(7m, Dw(site, "DwPrintPrompt2", "lastrec_no_card"));
             site.JsPostBack("PostMemberNo");
@@ -257,6 +265,7 @@ namespace Saving.Tests
             Member("052302", "0525", 1000);
             ShareSlip("052301", 1, "2026-03-01", "SPM");
             ShareSlip("052302", 1, "2026-03-02", "SPM");
+            ShareSlip("052302", 8, "2026-03-02", "SPM");
             Site site = Show(ShareCard, "01/03/2569", "31/03/2569", "0525", "0525");
 
             site.JsPostBack("SetColors", Select(1));
@@ -265,7 +274,8 @@ namespace Saving.Tests
             Assert.Contains("<th>shritemtype_code</th>", site.Html);
 
             site.JsPostBack("jsPrintBookCard2");
-            Assert.Equal(new[] { "share_printcard: " }, Printed(site));
+            // the lines after the member's last printed record (7)
+            Assert.Equal(new[] { "share_printcard: 8" }, Printed(site));
             site.JsPostBack("jsPostcovercard");
             Assert.Equal(new[] { "PrintHead_CardShare: 000101,052302" }, Printed(site));
         }
