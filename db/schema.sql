@@ -24,6 +24,15 @@ create table amsecwinsgroup (
   primary key (coop_control, application, group_code)
 );
 
+create table amsecwins (
+  coop_control varchar(6) not null,
+  application varchar(30) not null,
+  group_code varchar(30) not null,
+  window_name varchar(200),
+  window_url varchar(300),
+  window_order decimal(4,0)
+);
+
 create table cmdocumentcontrol (
   coop_id varchar(6) not null,
   document_code varchar(30) not null,

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 using CoreSavingLibrary;
 namespace Saving {
     /// <summary>
-    /// Blank sheet: every WebSheet hook here is empty, so this page adds no load or save logic.
+    /// Blank sheet: it only takes the application the menu bar's link gives (?app=); it adds no save logic.
     /// </summary>
     public class Default : PageWebSheet, WebSheet {
 
@@ -17,6 +17,8 @@ namespace Saving {
         }
 
         public void WebSheetLoadBegin() {      
+            // The menu bar's link of an application makes it the session's application.
+            if (!string.IsNullOrEmpty(Request["app"])) state.SsApplication = Request["app"];
         }
 
 

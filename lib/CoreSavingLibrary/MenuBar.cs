@@ -4,8 +4,9 @@ using System.Data;
 namespace CoreSavingLibrary
 {
     /// <summary>
-    /// The site's menus, from the window groups of amsecwinsgroup: the bar lists the applications
-    /// of the session's coop, the sub-menu the window groups of the session's application.
+    /// The site's menus, from the window groups of amsecwinsgroup and their windows in amsecwins: the
+    /// bar lists the applications of the session's coop, the sub-menu the window groups of the
+    /// session's application, each with its windows.
     /// </summary>
     public class MenuBar
     {
@@ -23,16 +24,24 @@ namespace CoreSavingLibrary
 
         public DataTable GetMenuBar()
         {
-            return WebUtil.Query(WebUtil.SQLFormat(
-                "select application, min(group_order) as group_order from amsecwinsgroup where coop_control = {0} group by application order by min(group_order)",
-                state.SsCoopControl));
+            return WebUtil.Query(
+                "select application, min(group_order) as group_order from amsecwinsgroup where coop_control = @p0 group by application order by min(group_order)",
+                state.SsCoopControl);
         }
 
         public DataTable GetMenuSub()
         {
-            return WebUtil.Query(WebUtil.SQLFormat(
-                "select * from amsecwinsgroup where coop_control = {0} and application = {1} order by group_order",
-                state.SsCoopControl, state.SsApplication));
+            return WebUtil.Query(
+                "select * from amsecwinsgroup where coop_control = @p0 and application = @p1 order by group_order",
+                state.SsCoopControl, state.SsApplication);
+        }
+
+        /// <summary>The windows of a group of an application, in their order.</summary>
+        public DataTable GetMenuWindows(string application, string groupCode)
+        {
+            return WebUtil.Query(
+                "select window_name, window_url from amsecwins where coop_control = @p0 and application = @p1 and group_code = @p2 order by window_order",
+                state.SsCoopControl, application, groupCode);
         }
     }
 }

@@ -43,7 +43,7 @@ namespace CoreSavingLibrary
         public string SsUsername { get { return (string)session["ss_username"]; } }
         public string SsCoopId { get { return (string)session["ss_coopid"]; } }
         public string SsCoopControl { get { return (string)session["ss_coopcontrol"]; } }
-        public string SsApplication { get { return (string)session["ss_application"]; } }
+        public string SsApplication { get { return (string)session["ss_application"]; } set { session["ss_application"] = value; } }
         public string SsWsPass { get { return (string)session["ss_wspass"]; } }
         public string SsPrinterSet { get { return (string)session["ss_printerset"]; } }
         public int SsConnectionIndex { get { return (int)session["ss_connectionindex"]; } }

@@ -14,6 +14,7 @@ namespace Saving.CustomControl {
 		protected System.Web.UI.WebControls.Repeater RepeaterMenuSub;
 
 		private string group;
+		protected MenuBar menu;
 
         /// <summary>
         /// Falls back to "xxxx" when LoadBegin has not stored a group name, so callers never get
@@ -44,6 +45,7 @@ namespace Saving.CustomControl {
 		/// </summary>
 		public void LoadBegin (MenuBar menu) {
 			urlSavingCore = CoreSavingLibrary.WebUtil.GetSavingUrlCore();
+			this.menu = menu;
 			RepeaterMenuSub.DataSource = menu.GetMenuSub();
 			RepeaterMenuSub.DataBind();
 			group = menu.GroupName;
