@@ -4,6 +4,10 @@
 <%@ Register Assembly="Sybase.DataWindow" Namespace="Sybase.DataWindow.Web" TagPrefix="dw" %>
 <asp:Content ContentPlaceHolderID="Content" runat="server">
 <script type="text/javascript">
+function OnDsMainClicked(s, r, c) {
+    if (c == "b_memsearch") window.open("../dlg/w_dlg_sl_loanmember_search_ctrl/w_dlg_sl_loanmember_search.aspx");
+}
+function GetMemberNo(no) { document.getElementById(dsMain.rows[0].memb_no[1]).value = no; }
 function SelectRow(r) { document.getElementById('HdRow2').value = r; SetColors(); }
 </script>
 <asp:Literal ID="LtServerMessage" runat="server" />

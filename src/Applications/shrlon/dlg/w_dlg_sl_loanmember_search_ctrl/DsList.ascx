@@ -2,7 +2,7 @@
 <span id="css1" runat="server"></span><span id="css2" runat="server"></span>
 <asp:Panel ID="Panel1" runat="server">เลขสมาชิก คำนำหน้า ชื่อ นามสกุล สังกัด</asp:Panel>
 <asp:Panel ID="Panel2" runat="server">
-<asp:Repeater ID="Repeater1" runat="server"><ItemTemplate><div>
+<asp:Repeater ID="Repeater1" runat="server"><ItemTemplate><div onclick="OnDsListClicked(dsList, <%# Container.ItemIndex %>, 'member_no')">
   <asp:TextBox ID="MEMBER_NO" runat="server" />
   <asp:TextBox ID="PRENAME_DESC" runat="server" />
   <asp:TextBox ID="MEMB_NAME" runat="server" />

@@ -3,6 +3,12 @@
 <%@ Register Src="DsList.ascx" TagPrefix="uc" TagName="DsList" %>
 <html><head><title>ค้นหาสมาชิก</title></head>
 <body><form runat="server">
+<script type="text/javascript">
+function OnDsListClicked(s, r, c) {
+    if (window.opener && window.opener.GetMemberNo) window.opener.GetMemberNo(s.GetItem(r, "member_no"));
+    window.close();
+}
+</script>
 <asp:Literal ID="LtServerMessage" runat="server" />
 <uc:DsCriteria ID="dsCriteria" runat="server" />
 <asp:Button ID="BtSearch" runat="server" Text="ค้นหา" OnClick="BtSearch_Click" />
