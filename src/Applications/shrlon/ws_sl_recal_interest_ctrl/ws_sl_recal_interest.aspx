@@ -4,6 +4,10 @@
 <asp:Content ContentPlaceHolderID="Content" runat="server">
 <script type="text/javascript">
 function OnDsContmainItemChanged(s, r, c, v) { if (c == "loancontract_no") PostContractNo(); }
+function OnDsContmainClicked(s, r, c) {
+    if (c == "b_search") window.open("../dlg/ws_dlg_search_loancontract_ctrl/ws_dlg_search_loancontract.aspx");
+}
+function GetContNo(no) { document.getElementById(dsContmain.rows[0].loancontract_no[1]).value = no; PostContractNo(); }
 </script>
 <asp:Literal ID="LtServerMessage" runat="server" />
 <uc:DsContmain ID="dsContmain" runat="server" />

@@ -11,6 +11,10 @@ function OnDsMainSearchClicked(s, r, c) {
     if (c == 'b_search') PostSearch();
     else if (c == 'b_reset') PostReset();
 }
+function OnDsListClicked(s, r, c) {
+    if (window.opener && window.opener.GetContNo) window.opener.GetContNo(s.GetItem(r, 'loancontract_no'));
+    window.close();
+}
 </script>
 <asp:Literal ID="LtServerMessage" runat="server" />
 <uc:DsMainSearch ID="dsMainSearch" runat="server" />
