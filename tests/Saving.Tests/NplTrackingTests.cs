@@ -290,5 +290,26 @@ namespace Saving.Tests
             Assert.Contains("สุดา", site.Html);
             Assert.Equal(0L, Convert.ToInt64(Site.Scalar("select count(*) from lnnpltracking where member_no = '060010'")));
         }
+
+        [Fact]
+        public void CaseClickedInTheOpenDialogOpensOnTheSheet()
+        {
+            Member("060021", "สมคิด");
+            Contract("C060021A", "060021", 1, 2100m);
+            Case("T060021", "060021", new[] { "C060021A" });
+            Site site = new Site();
+            site.Get(OpenDialog + "?member_no=060021");
+            // the row's click hands its case number to the sheet (the dialog's parent) ...
+            Assert.Contains("value=\"T060021\" name=\"dsList$Repeater1$ctl00$tracking_no\"", site.Html);
+            Assert.Contains("onclick=\"OnDsListClicked(dsList, 0, 'tracking_no')\"", site.Html);
+            Assert.Contains("parent.GetTrackingNo(s.GetItem(r, 'tracking_no'))", site.Html);
+
+            // ... which puts it into the case number and posts it, as typing it does
+            site.Get(Sheet);
+            Assert.Contains("function GetTrackingNo(no) { document.getElementById(dsMain.rows[0].tracking_no[1]).value = no; PostTrackingno(); }", site.Html);
+            site.JsPostBack("PostTrackingno", new Dictionary<string, string> { { site.FieldName("tracking_no"), "T060021" } });
+            Assert.Contains("สมคิด", site.Html);
+            Assert.Contains("C060021A", site.Html);
+        }
     }
 }

@@ -16,6 +16,7 @@ Obmerex.OpenIFrame3Extend = function (w, h, url, query) {
 };
 function OnDsMainItemChanged(s, r, c, v) { if (c == 'member_no') PostMemberNo(); else if (c == 'tracking_no') PostTrackingno(); }
 function OnDsMainClicked(s, r, c) { Obmerex.OpenIFrame3Extend('730', '550', 'ws_dlg_sl_npl_tracking_open.aspx', '?member_no=' + s.GetItem(0, 'member_no')); }
+function GetTrackingNo(no) { document.getElementById(dsMain.rows[0].tracking_no[1]).value = no; PostTrackingno(); }
 function OnDsContlistClicked(s, r, c) { PostDelRowContlist(); }
 function OnDsMeetingClicked(s, r, c) { PostDelRowMeeting(); }
 function OnDsTodolistClicked(s, r, c) { PostDelRowTodolist(); }

@@ -8,6 +8,7 @@
 <form runat="server">
 <script type="text/javascript">
 function OnDsMainClicked(s, r, c) { PostSearch(); }
+function OnDsListClicked(s, r, c) { if (parent.GetTrackingNo) parent.GetTrackingNo(s.GetItem(r, 'tracking_no')); }
 </script>
 <asp:Literal ID="LtServerMessage" runat="server" />
 <uc:DsMain ID="dsMain" runat="server" />
