@@ -9,6 +9,7 @@ namespace Saving.Tests
     public class NplSueTests
     {
         private const string Sheet = "Applications/shrlon/ws_sl_npl_sue_seldabex_ctrl/ws_sl_npl_sue_seldabex.aspx";
+        private const string Search = "Applications/shrlon/ws_sl_npl_sue_seldabex_ctrl/ws_dlg_npl_sue_search_ctrl/ws_dlg_npl_sue_search.aspx";
         private const string Detail = "Applications/shrlon/ws_sl_npl_tracking_ctrl/ws_dlg_sl_npl_sue_detail_ctrl/ws_dlg_sl_npl_sue_detail.aspx";
 
         /// <summary>A member with a tracking case holding one contract of balance 50 000.</summary>
@@ -168,6 +169,26 @@ namespace Saving.Tests
             Assert.Matches("value=\"48000.00\"[^>]*dsContdetail_FormView1_sueprn_amt", site.Html);
             Assert.Matches("value=\"L07005\"[^>]*background-color:Aqua", site.Html);
             Assert.Matches("value=\"CCL\"[^>]*style=\"color:Red;\"", site.Html);
+        }
+
+        [Fact]
+        public void SearchDialogListsTheGivenMembersLawsuitsAndFindsOthersByName()
+        {
+            Member("070011", "T07011", "L07011");
+            Lawsuit("S07011", "070011", "T07011", "L07011");
+            Site.Exec("insert into mbmembmaster (coop_id, member_no, prename_code, memb_name, memb_surname) values ('000101', '070012', 'P7', 'สมหญิง', 'ค้นคดี')");
+            Site.Exec("insert into lnnplsue (coop_id, sue_no, memcoop_id, member_no) values ('000101', 'S07012', '000101', '070012'), ('000101', 'S07013', '000101', '070012')");
+            Site site = new Site();
+
+            site.Get(Search + "?member_no=70011");
+            Assert.Contains("value=\"S07011\"", site.Html);
+            Assert.Contains("value=\"01/06/2569\"", site.Html);
+            Assert.DoesNotContain("S07012", site.Html);
+
+            site.JsPostBack("PostSearch", Fields(site, "dsMain_FormView1_member_no", "", "cp_name", "สมหญิง ค้น"));
+            Assert.Contains("value=\"S07012\"", site.Html);
+            Assert.Contains("value=\"S07013\"", site.Html);
+            Assert.DoesNotContain("S07011", site.Html);
         }
     }
 }

@@ -11,12 +11,20 @@
 <script type="text/javascript">
 var Obmerex = {
     GetEl: function (id) { return document.getElementById(id); },
-    OpenIFrame2Extend: function (w, h, url, query) { window.open(url + query, '', 'width=' + w + ',height=' + h); }
+    // a dialog X.aspx lives in the folder X_ctrl beside the sheet
+    OpenIFrame2Extend: function (w, h, url, query) { window.open(url.replace(/^(\w+)\.aspx$/, '$1_ctrl/$1.aspx') + query, '', 'width=' + w + ',height=' + h); }
 };
 function OnDsMainItemChanged(s, r, c, v) {
     if (c == 'member_no') PostMemberNo();
     else if (c == 'sue_no') PostSueNo();
-    else if (c == 'tracking_no') PostTrackingNo();
+    else if (c == 'tracking_no') { if (v) Obmerex.OpenIFrame2Extend('730', '550', 'ws_dlg_sl_npl_trackingcont.aspx', '?tracking_no=' + v); PostTrackingNo(); }
+}
+function OnDsMainClicked(s, r, c) {
+    if (c == 'b_search') Obmerex.OpenIFrame2Extend('730', '550', 'ws_dlg_npl_sue_search.aspx', '?member_no=' + s.GetItem(0, 'member_no'));
+}
+function GetSueNo(no) {
+    document.getElementById(dsMain.rows[0].sue_no[1]).value = no;
+    PostSueNo();
 }
 function OnDsTodolistClicked(s, r, c) {
     if (c == 'b_del') PostDelRowTodolist();

@@ -5,6 +5,11 @@
 <head><meta charset="utf-8" /><title>สัญญาที่ติดตาม</title></head>
 <body>
 <form runat="server">
+<script type="text/javascript">
+function OnDsContlistClicked(s, r, c) {
+    if (window.opener && window.opener.InsertContNo) window.opener.InsertContNo(s.GetItem(r, 'loancontract_no'));
+}
+</script>
 <asp:Literal ID="LtServerMessage" runat="server" />
 <uc:DsContlist ID="dsContlist" runat="server" />
 </form>
