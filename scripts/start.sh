@@ -34,7 +34,7 @@ mariadb --socket="$RUN/my.sock" -uroot saving < "$ROOT/stubs/to_date.sql"
 (echo "set sql_mode='ORACLE';"; cat "$ROOT/db/schema.sql" "$ROOT/db/data.sql") | mariadb --socket="$RUN/my.sock" -uroot saving
 
 # the business-service stand-in
-(cd "$RUN" && exec mono "$ROOT/stubs/ServiceHost/bin/ServiceHost.exe" "$SRC/Config/obmerex.xml" >"$RUN/servicehost.log" 2>&1) &
+(cd "$RUN" && exec mono "$ROOT/stubs/ServiceHost/bin/ServiceHost.exe" "$SRC/Config/obmerex.xml" 9003 >"$RUN/servicehost.log" 2>&1) &
 echo $! >"$RUN/servicehost.pid"
 
 # the site: Mono's ASP.NET over FastCGI behind nginx

@@ -54,7 +54,7 @@ namespace CoreSavingLibrary
         protected WebState state;
         protected DwTrans sqlca;
         protected Literal LtServerMessage;
-        protected WcfN wcf = new WcfN();
+        protected Saving.WcfCallingExtend wcf = new Saving.WcfCallingExtend(null);
         private bool ignoreReadable;
         private List<string> onLoadedScripts = new List<string>();
         private string focusScript;

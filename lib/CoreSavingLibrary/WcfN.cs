@@ -1,46 +1,9 @@
 using System;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
-using System.Web;
+using System.ServiceModel.Description;
 
-namespace CoreSavingLibrary
-{
-    /// <summary>
-    /// The business services of a page (wcf.NCommon, wcf.NDeposit, wcf.NShrlon): clients over
-    /// BasicHttpBinding at WcfProtocol://WcfDomain:WcfPort/WcfPathPattern + name + ".svc" of the
-    /// site settings.
-    /// </summary>
-    public class WcfN
-    {
-        public WcfNCommon.n_commonClient NCommon
-        {
-            get { return new WcfNCommon.n_commonClient(Binding(), Address("n_common")); }
-        }
-
-        public WcfNDeposit.n_depositClient NDeposit
-        {
-            get { return new WcfNDeposit.n_depositClient(Binding(), Address("n_deposit")); }
-        }
-
-        public WcfNShrlon.n_shrlonClient NShrlon
-        {
-            get { return new WcfNShrlon.n_shrlonClient(Binding(), Address("n_shrlon")); }
-        }
-
-        private static Binding Binding()
-        {
-            BasicHttpBinding binding = new BasicHttpBinding();
-            binding.MaxReceivedMessageSize = int.MaxValue;
-            return binding;
-        }
-
-        private static EndpointAddress Address(string service)
-        {
-            XmlConfigService xml = new XmlConfigService(WebUtil.GetObmerexPath());
-            return new EndpointAddress(xml.WcfProtocol + "://" + xml.WcfDomain + ":" + xml.WcfPort + "/" + xml.WcfPathPattern + service + ".svc");
-        }
-    }
-}
+// The business services' contracts and clients (wcf.NCommon, wcf.NDeposit, wcf.NShrlon): the operations
+// the pages call. WcfCallingExtend sets a client's binding and address.
 
 namespace CoreSavingLibrary.WcfNCommon
 {
@@ -54,7 +17,7 @@ namespace CoreSavingLibrary.WcfNCommon
 
     public class n_commonClient : ClientBase<n_common>, n_common
     {
-        public n_commonClient(Binding binding, EndpointAddress address) : base(binding, address) { }
+        public n_commonClient() : base(new ServiceEndpoint(ContractDescription.GetContract(typeof(n_common)))) { }
 
         public string of_getnewdocno(string wsPass, string coopId, string documentCode)
         {
@@ -77,7 +40,7 @@ namespace CoreSavingLibrary.WcfNDeposit
 
     public class n_depositClient : ClientBase<n_deposit>, n_deposit
     {
-        public n_depositClient(Binding binding, EndpointAddress address) : base(binding, address) { }
+        public n_depositClient() : base(new ServiceEndpoint(ContractDescription.GetContract(typeof(n_deposit)))) { }
 
         public int of_print_bookloan(string wsPass, string accountNo, short recNo, short pageNo, short lineNo, bool flag, out string stmNos, out string printPage)
         {
@@ -114,7 +77,7 @@ namespace CoreSavingLibrary.WcfNShrlon
 
     public class n_shrlonClient : ClientBase<n_shrlon>, n_shrlon
     {
-        public n_shrlonClient(Binding binding, EndpointAddress address) : base(binding, address) { }
+        public n_shrlonClient() : base(new ServiceEndpoint(ContractDescription.GetContract(typeof(n_shrlon)))) { }
 
         public int of_isvalidcoll(string wsPass, string as_reqlntype, string as_colltype, string as_refcoopid, string as_refcollno)
         {

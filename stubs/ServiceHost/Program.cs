@@ -28,7 +28,8 @@ namespace ServiceHostStandIn
             settings.Load(args[0]);
             XmlElement config = (XmlElement)settings.DocumentElement.SelectSingleNode("config");
             ConnectionString = ((XmlElement)settings.DocumentElement.SelectSingleNode("connection")).GetAttribute("ConnectionString");
-            string baseUrl = "http://127.0.0.1:" + config.GetAttribute("WcfPort") + "/";
+            // args[1]: the port nginx passes the site's calls on to (scripts/nginx.conf)
+            string baseUrl = "http://127.0.0.1:" + args[1] + "/" + config.GetAttribute("WcfPathPattern");
 
             List<ServiceHost> hosts = new List<ServiceHost>();
             foreach (KeyValuePair<string, Type> service in Services)

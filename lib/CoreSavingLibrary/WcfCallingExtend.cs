@@ -42,6 +42,36 @@ namespace Saving
         {
         }
 
+        public CoreSavingLibrary.WcfNCommon.n_commonClient NCommon
+        {
+            get
+            {
+                CoreSavingLibrary.WcfNCommon.n_commonClient client = new CoreSavingLibrary.WcfNCommon.n_commonClient();
+                SetBinding(client.Endpoint, "n_common");
+                return client;
+            }
+        }
+
+        public CoreSavingLibrary.WcfNDeposit.n_depositClient NDeposit
+        {
+            get
+            {
+                CoreSavingLibrary.WcfNDeposit.n_depositClient client = new CoreSavingLibrary.WcfNDeposit.n_depositClient();
+                SetBinding(client.Endpoint, "n_deposit");
+                return client;
+            }
+        }
+
+        public CoreSavingLibrary.WcfNShrlon.n_shrlonClient NShrlon
+        {
+            get
+            {
+                CoreSavingLibrary.WcfNShrlon.n_shrlonClient client = new CoreSavingLibrary.WcfNShrlon.n_shrlonClient();
+                SetBinding(client.Endpoint, "n_shrlon");
+                return client;
+            }
+        }
+
         private EndpointAddress ServiceUrl(string serviceName)
         {
             if (this.xml == null)
