@@ -29,9 +29,9 @@ namespace Saving.Applications.shrlon.dlg.w_dlg_sl_loanmember_search_ctrl
         public void DdMembGroup()
         {
             string sql = @"select membgroup_code, membgroup_code || ' ' || membgroup_desc as membgroup_desc, 1 as sorter
-                from mbucfmembgroup where coop_id = {0}
+                from mbucfmembgroup where coop_id = @p0
                 union select '', '', 0 from dual order by sorter, membgroup_code";
-            DropDownDataBind(WebUtil.SQLFormat(sql, state.SsCoopControl), "membgroup_no", "membgroup_desc", "membgroup_code");
+            DropDownDataBind(WebUtil.Query(sql, state.SsCoopControl), "membgroup_no", "membgroup_desc", "membgroup_code");
         }
 
         /// <summary>The member types, after a blank choice that leaves the type out of the search.</summary>

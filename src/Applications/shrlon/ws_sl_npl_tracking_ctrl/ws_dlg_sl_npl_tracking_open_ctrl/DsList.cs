@@ -47,9 +47,9 @@ namespace Saving.Applications.shrlon.ws_sl_npl_tracking_ctrl.ws_dlg_sl_npl_track
                             where ( lnnpltracking.memcoop_id = mbmembmaster.coop_id ) and
                             ( lnnpltracking.member_no = mbmembmaster.member_no ) and
                             ( mbucfprename.prename_code = mbmembmaster.prename_code ) and
-                            ( lnnpltracking.coop_id = {0} ) ";
-            sqlStr = WebUtil.SQLFormat(sqlStr, state.SsCoopControl) + sql_search + " order by lnnpltracking.tracking_no";
-            DataTable dt = WebUtil.Query(sqlStr);
+                            ( lnnpltracking.coop_id = @p0 ) ";
+            sqlStr = sqlStr + sql_search + " order by lnnpltracking.tracking_no";
+            DataTable dt = WebUtil.Query(sqlStr, state.SsCoopControl);
             ImportData(dt);
         }
     }
