@@ -204,9 +204,11 @@ namespace Saving.Tests
             Assert.Contains("พบหลักประกันซ้ำ C1100211", site.Html);
             Assert.Equal("", V(site, "dw_coll", 7, "ref_collno"));
 
-            Post(site, "jsPostRightColl", Hd("Hdcontclr"), "L1100212", Hd("Hdcoll"), "04:110002");
+            Member("110029", "ค้ำ", 0);
+            Post(site, "jsPostRightColl", Hd("Hdcontclr"), "L1100212", Hd("Hdcoll"), "04:110029");
             Assert.Equal(1m, N(site, "dw_clear", 2, "clear_status"));
-            Assert.Equal("110002", V(site, "dw_coll", 9, "ref_collno"));
+            Assert.Equal("110029", V(site, "dw_coll", 9, "ref_collno"));
+            Assert.Equal("นายค้ำ110029   ทดสอบ", V(site, "dw_coll", 9, "description"));
 
             Site.Exec("delete from mbucfprovince where province_code = 'P11'");
             Site.Exec("delete from mbucfdistrict where province_code = 'P11'");
@@ -220,6 +222,24 @@ namespace Saving.Tests
 
             Post(site, "jsPostPeople", F("dw_main", 1, "people_no2"), "1100");
             Assert.Equal("เจ้าหน้าที่ค้ำ", V(site, "dw_main", 1, "people_name2"));
+        }
+
+        [Fact]
+        public void ACollateralNumberTypedOnACollateralRowTakesItsDescription()
+        {
+            Setup("110121");
+            Site.Exec("delete from lncollmaster where collmast_no = 'C1101219'");
+            Site.Exec(@"insert into lncollmaster (coop_id, member_no, collmast_no, collmast_desc, mortgage_price, estimate_price, est_percent, redeem_flag)
+                values ('000101', '110002', 'C1101219', 'โฉนดผู้ค้ำ', 300000, 400000, 70, 0)");
+            Site site = Start("110121");
+            // row 2 made a collateral (03) and its number typed: the fields the page's script sets for it
+            Dictionary<string, string> form = new Dictionary<string, string> { { Hd("HdRefcollrow"), "2" },
+                { F("dw_coll", 2, "loancolltype_code"), "03" }, { F("dw_coll", 2, "ref_collno"), "C1101219" } };
+            string handler = Regex.Match(site.Html, @"ref_collno: function \(v\) \{[^\n]*").Value;
+            foreach (Match m in Regex.Matches(handler, @"lnreqSet\('([^']+)', v\)")) form[site.FieldName(m.Groups[1].Value)] = "C1101219";
+            site.JsPostBack("jsGetMemberCollno", form);
+            Assert.Equal("โฉนดผู้ค้ำ", V(site, "dw_coll", 2, "description"));
+            Assert.Equal(300000m, N(site, "dw_coll", 2, "collbase_amt"));
         }
 
         [Fact]
@@ -242,6 +262,20 @@ namespace Saving.Tests
             Post(site, "jsPostDelOtherclr", Hd("HdRowNumber"), "1");
             Assert.Null(V(site, "dw_otherclr", 1, "clrothertype_code"));
             Assert.Equal(0m, N(site, "dw_main", 1, "sumotherclr_amt"));
+        }
+
+        [Fact]
+        public void TheFinalDueDateFollowsANewPeriodCount()
+        {
+            Setup("110111");
+            Site site = Start("110111");
+            Post(site, "jsPostRequestamt", F("dw_main", 1, "loanrequest_amt"), "300000");
+            Post(site, "jsPostSetPeriodPay", F("dw_main", 1, "period_payamt"), "8");
+            Assert.Equal("2034-12-15", V(site, "dw_periodpay", 8, "expireperiod_date"));
+            Assert.Equal("15122577", V(site, "dw_main", 1, "loanrcvfix_tdate"));
+            site.PostBack("Command", "SaveWebSheet");
+            string docno = V(site, "dw_main", 1, "loanrequest_docno");
+            Assert.Equal(new DateTime(2034, 12, 15), Convert.ToDateTime(Site.Scalar("select loanrcvfix_date from lnreqloan where loanrequest_docno = @p0", docno)));
         }
 
         [Fact]
@@ -328,6 +362,23 @@ namespace Saving.Tests
             // opened by its number, the loans ticked for clearing keep their tick
             Post(site, "jsOpenOldDocNo", F("dw_main", 1, "loanrequest_docno"), docno);
             Assert.Equal(1m, N(site, "dw_clear", 1, "clear_status"));
+        }
+
+        [Fact]
+        public void AReopenedRequestKeepsItsLoanType()
+        {
+            Setup("110101");
+            Site.Exec("delete from lnloantype where loantype_code = '12'");
+            Site.Exec("insert into lnloantype (coop_id, loantype_code, loantype_desc, maxloan_amt) values ('000101', '12', 'พิเศษ', 500000)");
+            Site.Exec(@"insert into lnreqloan (coop_id, memcoop_id, loanrequest_docno, member_no, loantype_code, loanrequest_amt, loanrequest_status,
+                loanrequest_date) values ('000101', '000101', 'RQ110101', '110101', '12', 100000, 8, @p0)", new DateTime(2026, 12, 1));
+            Site site = new Site();
+            site.Get(Page);
+            Post(site, "jsPostmember", F("dw_main", 1, "member_no"), "110101", F("dw_main", 1, "loantype_code"), "12");
+            Assert.Equal("RQ110101", V(site, "dw_main", 1, "loanrequest_docno"));
+            Assert.Equal("12", V(site, "dw_main", 1, "loantype_code"));
+            site.PostBack("Command", "SaveWebSheet");
+            Assert.Equal("12", Site.Scalar("select loantype_code from lnreqloan where loanrequest_docno = 'RQ110101'"));
         }
 
         [Fact]

@@ -670,9 +670,8 @@ namespace Saving.Applications.shrlon
                         String[] opencoll = sliccoll[k].Split(':');
                         HdRefcoll.Value = opencoll[opencoll.Length - 1];
                         // The hidden reference fields are set for each row before CheckCollPermiss
-                        // is called. Their row number counts from 1 within Hdcoll, not the dw_coll
-                        // row.
-                        HdRefcollrow.Value = (k + 1).ToString();
+                        // is called: the row number is that of the dw_coll row appended next.
+                        HdRefcollrow.Value = (dw_coll.RowCount + 1).ToString();
                         int rowcoll = dw_coll.InsertRow(0);
                         dw_coll.SetItemString(rowcoll, "loancolltype_code", opencoll[0]);
                         dw_coll.SetItemString(rowcoll, "ref_collno", HdRefcoll.Value);//ค้ำ

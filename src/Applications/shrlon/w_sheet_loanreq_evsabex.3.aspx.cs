@@ -160,6 +160,8 @@ namespace Saving.Applications.shrlon
                 try
                 {
                     DwUtil.RetrieveDataWindow(dw_main, pbl, null, as_connectstring);
+                    // The request keeps its own loan type when the drop-downs are set again below.
+                    Session["loantypeCode"] = dw_main.GetItemString(1, "loantype_code");
                 }
                 catch (Exception ex)
                 {
@@ -384,6 +386,7 @@ namespace Saving.Applications.shrlon
                 {
                     string member_no = WebUtil.MemberNoFormat(dw_main.GetItemString(1, "member_no"));
                     string loantype_code = dw_main.GetItemString(1, "loantype_code");
+                    Session["loantypeCode"] = loantype_code;
 
                     JsReNewPage();
                     dw_obj.Reset();

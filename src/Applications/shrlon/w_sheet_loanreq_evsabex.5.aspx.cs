@@ -104,7 +104,8 @@ namespace Saving.Applications.shrlon
         }
 
         // One schedule row per period, each due a year after the one before it; the last row
-        // takes what the equal instalments leave of the request.
+        // takes what the equal instalments leave of the request, and its date is the request's
+        // final due date.
         private void of_Setperiodpaydet()
         {
             int li_period = Convert.ToInt32(dw_main.GetItemDecimal(1, "period_payamt"));
@@ -120,6 +121,7 @@ namespace Saving.Applications.shrlon
                 dw_periodpay.SetItemDateTime(row, "expireperiod_date", ld_reqdate.AddYears(i));
                 ldc_balance -= ldc_pay;
             }
+            of_lastperiodpay();
         }
 
         // What the member receives: the request less the loans ticked for clearing (principal and

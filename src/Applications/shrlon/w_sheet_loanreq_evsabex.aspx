@@ -16,7 +16,7 @@ var lnreqChange = {
     principal_payment: function () { <%= jsPostprincipal_payment %>; },
     expireperiod_tdate: function () { <%= jsPostExpireperiod_date %>; },
     clear_status: function () { <%= jsPostSumClear %>; },
-    ref_collno: function (v) { lnreqSet('<%= HdRefcoll.ClientID %>', v); <%= jsGetMemberCollno %>; },
+    ref_collno: function (v) { lnreqSet('<%= HdRefcoll.ClientID %>', v); lnreqSet('<%= HdRefcollNO.ClientID %>', v); <%= jsGetMemberCollno %>; },
     loanobjective_code: function (v, dw) { if (dw == 'dw_obj') { <%= jsGetObjcode %>; } else { <%= jsPostloanobjective_code %>; } },
     clrothertype_code: function () { <%= jsGetitemdescetc %>; },
     mthexptype_code: function () { <%= jsGetitemdescmthexp %>; },
@@ -36,7 +36,15 @@ document.addEventListener('change', function (e) {
 });
 // The members a typed number matches (JsSetDataList) are offered on the member number.
 window.addEventListener('load', function () { var m = document.getElementsByName('<%= dw_main.UniqueID %>$1$member_no')[0]; if (m) m.setAttribute('list', 'memberlist'); });
-function lnreqAskRow(f) { lnreqSet('<%= HdRowNumber.ClientID %>', prompt('แถวที่')); f(); }
+function lnreqAskRow(f) { var r = prompt('แถวที่'); if (!r) return; lnreqSet('<%= HdRowNumber.ClientID %>', r); f(); }
+// The loans ticked for clearing (Hdcontclr: contract numbers) and the collateral asked for (Hdcoll: type:number, ...)
+// are taken on and the loan right worked out again.
+function lnreqRightColl() {
+    var coll = prompt('หลักประกัน (ประเภท:เลขที่,...)'), clr = [], dw = '<%= dw_clear.UniqueID %>$', c;
+    if (!coll) return;
+    for (var i = 1; (c = document.getElementsByName(dw + i + '$clear_status')[0]); i++) if (c.value == '1') clr.push(document.getElementsByName(dw + i + '$loancontract_no')[0].value);
+    lnreqSet('<%= Hdcontclr.ClientID %>', clr.join(',')); lnreqSet('<%= Hdcoll.ClientID %>', coll); <%= jsPostRightColl %>;
+}
 function CheckCountMemberNo(no) { <%= jsSetDataList %>; }
 </script>
 <asp:Literal ID="LtServerMessage" runat="server" /><asp:Literal ID="LtServerMessagecoll" runat="server" />
@@ -60,6 +68,7 @@ function CheckCountMemberNo(no) { <%= jsSetDataList %>; }
 <input type="button" value="เพิ่มผู้ค้ำ" onclick="<%= genRowsColl %>" />
 <input type="button" value="ดึงหลักทรัพย์ทั้งหมด" onclick="<%= getcollall %>" />
 <input type="button" value="คำนวณสิทธิ์ค้ำ" onclick="<%= jsPostGetCollPermiss %>" />
+<input type="button" value="สิทธิ์กู้ตามหลักประกัน" onclick="lnreqRightColl()" />
 <asp:Literal ID="Litcoll" runat="server" /> <asp:TextBox ID="TextBox1" runat="server" />
 <dw:WebDataWindowControl ID="dw_coll" runat="server" DataWindowObject="d_sl_loanrequest_coll" />
 <input type="button" value="ที่อยู่คู่สมรสผู้ค้ำ" onclick="<%= choose_province %>" />
