@@ -63,21 +63,21 @@ namespace Saving.Applications.shrlon
         // number, then the columns named; a row whose key column is empty is left out.
         private void of_savedw(WebDataWindowControl dw, string table, string columns, string keycol, string reqno)
         {
-            ta.Query(WebUtil.SQLFormat("delete from " + table + " where coop_id = {0} and loanrequest_docno = {1}", state.SsCoopId, reqno));
+            ta.Query("delete from " + table + " where coop_id = @p0 and loanrequest_docno = @p1", state.SsCoopId, reqno);
             string[] cols = columns.Split(',');
             for (int r = 1; r <= dw.RowCount; r++)
             {
                 if (keycol != null && String.IsNullOrEmpty(dw.GetItemString(r, keycol))) continue;
                 object[] args = new object[cols.Length + 2];
-                string values = "{0},{1}";
+                string values = "@p0,@p1";
                 args[0] = state.SsCoopId;
                 args[1] = reqno;
                 for (int c = 0; c < cols.Length; c++)
                 {
                     args[c + 2] = dw.GetItemString(r, cols[c]);
-                    values += ",{" + (c + 2) + "}";
+                    values += ",@p" + (c + 2);
                 }
-                ta.Query(WebUtil.SQLFormat("insert into " + table + " (coop_id,loanrequest_docno," + columns + ") values (" + values + ")", args));
+                ta.Query("insert into " + table + " (coop_id,loanrequest_docno," + columns + ") values (" + values + ")", args);
             }
         }
 
@@ -171,8 +171,8 @@ namespace Saving.Applications.shrlon
         // The member's total registered for this loan type in LNREQLOANREGIS.
         private void of_initreqloanregis(string as_memno, string as_loantype)
         {
-            string sql = "select sum(loanreqregis_amt) as regis_amt from lnreqloanregis where coop_id = {0} and member_no = {1} and loantype_code = {2}";
-            Sdt ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, state.SsCoopControl, as_memno, as_loantype));
+            string sql = "select sum(loanreqregis_amt) as regis_amt from lnreqloanregis where coop_id = @p0 and member_no = @p1 and loantype_code = @p2";
+            Sdt ds = WebUtil.QuerySdt(sql, state.SsCoopControl, as_memno, as_loantype);
             dw_main.SetItemDecimal(1, "loanreqregis_amt", ds.Next() ? ds.GetDecimal("regis_amt") : 0);
         }
 
@@ -184,9 +184,9 @@ namespace Saving.Applications.shrlon
             string sql = @"select c.loancontract_no, c.loantype_code, c.principal_balance, c.interest_arrear, c.fine_arrear,
                 c.int_contintrate, c.lastcalint_date, c.period_payment, t.shrstkcount_flag, t.loanpermgrp_code
                 from lncontmaster c left join lnloantype t on t.coop_id = c.coop_id and t.loantype_code = c.loantype_code
-                where c.memcoop_id = {0} and c.member_no = {1} and c.contract_status = 1 and c.principal_balance > 0
+                where c.memcoop_id = @p0 and c.member_no = @p1 and c.contract_status = 1 and c.principal_balance > 0
                 order by c.loancontract_no";
-            Sdt ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, state.SsCoopControl, as_memno));
+            Sdt ds = WebUtil.QuerySdt(sql, state.SsCoopControl, as_memno);
             DateTime ld_reqdate = dw_main.GetItemDateTime(1, "loanrequest_date");
             while (ds.Next())
             {
@@ -227,8 +227,8 @@ namespace Saving.Applications.shrlon
         // The credit line shown first: the loan type's maximum.
         private void of_initloancredit(string as_loantype)
         {
-            string sql = "select maxloan_amt from lnloantype where coop_id = {0} and loantype_code = {1}";
-            Sdt ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, state.SsCoopControl, as_loantype));
+            string sql = "select maxloan_amt from lnloantype where coop_id = @p0 and loantype_code = @p1";
+            Sdt ds = WebUtil.QuerySdt(sql, state.SsCoopControl, as_loantype);
             dw_main.SetItemDecimal(1, "loancredit_amt", ds.Next() ? ds.GetDecimal("maxloan_amt") : 0);
         }
 
@@ -236,8 +236,8 @@ namespace Saving.Applications.shrlon
         {
             string sql = @"select p.prename_desc || m.memb_name || ' ' || m.memb_surname as member_name
                 from mbmembmaster m left join mbucfprename p on p.prename_code = m.prename_code
-                where m.coop_id = {0} and m.member_no = {1}";
-            Sdt ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, state.SsCoopControl, as_memno));
+                where m.coop_id = @p0 and m.member_no = @p1";
+            Sdt ds = WebUtil.QuerySdt(sql, state.SsCoopControl, as_memno);
             if (ds.Next())
             {
                 dw_main.SetItemString(1, "member_name", ds.GetString("member_name"));
@@ -245,15 +245,15 @@ namespace Saving.Applications.shrlon
             // The share capital: the shares held times the value of a share of their type.
             sql = @"select sum(s.sharestk_amt * t.unitshare_value) as share_balance
                 from shsharemaster s join shsharetype t on t.sharetype_code = s.sharetype_code
-                where s.coop_id = {0} and s.member_no = {1}";
-            ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, state.SsCoopControl, as_memno));
+                where s.coop_id = @p0 and s.member_no = @p1";
+            ds = WebUtil.QuerySdt(sql, state.SsCoopControl, as_memno);
             dw_main.SetItemDecimal(1, "share_balance", ds.Next() ? ds.GetDecimal("share_balance") : 0);
         }
 
         private void of_setloantypeinfo(string as_loantype)
         {
-            string sql = "select loanpermgrp_code, loanright_type, maxsend_payamt from lnloantype where coop_id = {0} and loantype_code = {1}";
-            Sdt ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, state.SsCoopControl, as_loantype));
+            string sql = "select loanpermgrp_code, loanright_type, maxsend_payamt from lnloantype where coop_id = @p0 and loantype_code = @p1";
+            Sdt ds = WebUtil.QuerySdt(sql, state.SsCoopControl, as_loantype);
             if (ds.Next())
             {
                 dw_main.SetItemString(1, "loanpermgrp_code", ds.GetString("loanpermgrp_code"));
@@ -265,8 +265,8 @@ namespace Saving.Applications.shrlon
         // The way the member takes the loan, where the member's record holds one.
         private void of_setexpensedefault(string as_memno)
         {
-            string sql = "select expense_code, expense_bank, expense_branch, expense_accid from mbmembmaster where coop_id = {0} and member_no = {1}";
-            Sdt ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, state.SsCoopControl, as_memno));
+            string sql = "select expense_code, expense_bank, expense_branch, expense_accid from mbmembmaster where coop_id = @p0 and member_no = @p1";
+            Sdt ds = WebUtil.QuerySdt(sql, state.SsCoopControl, as_memno);
             if (ds.Next() && ds.GetString("expense_code") != "")
             {
                 dw_main.SetItemString(1, "expense_code", ds.GetString("expense_code"));
@@ -313,7 +313,7 @@ namespace Saving.Applications.shrlon
         private void JsCancelRequest()
         {
             string ls_reqno = dw_main.GetItemString(1, "loanrequest_docno");
-            ta.Query(WebUtil.SQLFormat("update lnreqloan set loanrequest_status = -9 where coop_id = {0} and loanrequest_docno = {1}", state.SsCoopId, ls_reqno));
+            ta.Query("update lnreqloan set loanrequest_status = -9 where coop_id = @p0 and loanrequest_docno = @p1", state.SsCoopId, ls_reqno);
             JsReNewPage();
             LtServerMessage.Text = WebUtil.CompleteMessage("ยกเลิกใบคำขอกู้ เลขที่ " + ls_reqno + " เรียบร้อยแล้ว");
         }
@@ -339,8 +339,8 @@ namespace Saving.Applications.shrlon
         // The loan is paid into the member's open deposit account.
         private void JsGetexpensememno()
         {
-            string sql = "select deptaccount_no from dpdeptmaster where coop_id = {0} and member_no = {1} and deptclose_status = 0 order by deptaccount_no";
-            Sdt ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, state.SsCoopId, member_no));
+            string sql = "select deptaccount_no from dpdeptmaster where coop_id = @p0 and member_no = @p1 and deptclose_status = 0 order by deptaccount_no";
+            Sdt ds = WebUtil.QuerySdt(sql, state.SsCoopId, member_no);
             if (ds.Next())
             {
                 dw_main.SetItemString(1, "expense_accid", ds.GetString("deptaccount_no"));
@@ -352,8 +352,8 @@ namespace Saving.Applications.shrlon
         private void JsGetitemdescetc()
         {
             int row = Convert.ToInt32(Hdothercltrow.Value);
-            string sql = "select clrothertype_desc from lnucfclrothertype where clrothertype_code = {0}";
-            Sdt ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, dw_otherclr.GetItemString(row, "clrothertype_code")));
+            string sql = "select clrothertype_desc from lnucfclrothertype where clrothertype_code = @p0";
+            Sdt ds = WebUtil.QuerySdt(sql, dw_otherclr.GetItemString(row, "clrothertype_code"));
             dw_otherclr.SetItemString(row, "clrother_desc", ds.Next() ? ds.GetString("clrothertype_desc") : "");
         }
 
@@ -362,8 +362,8 @@ namespace Saving.Applications.shrlon
         private void JsGetitemdescmthexp()
         {
             int row = Convert.ToInt32(Hdmthexprow.Value);
-            string sql = "select mthexptype_desc from lnucfmthexptype where mthexptype_code = {0}";
-            Sdt ds = WebUtil.QuerySdt(WebUtil.SQLFormat(sql, dw_mthexp.GetItemString(row, "mthexptype_code")));
+            string sql = "select mthexptype_desc from lnucfmthexptype where mthexptype_code = @p0";
+            Sdt ds = WebUtil.QuerySdt(sql, dw_mthexp.GetItemString(row, "mthexptype_code"));
             dw_mthexp.SetItemString(row, "mthexp_desc", ds.Next() ? ds.GetString("mthexptype_desc") : "");
         }
     }
