@@ -43,13 +43,6 @@ namespace CoreSavingLibrary
             RowsChanged();
         }
 
-        /// <summary>Takes a row (0-based) out of DATA only; nothing is deleted in the database.</summary>
-        public void RemoveRow(int row)
-        {
-            Table.Rows.RemoveAt(row);
-            RowsChanged();
-        }
-
         /// <summary>The row (0-based) that had the focus in the browser, or -1.</summary>
         public int GetRowFocus()
         {

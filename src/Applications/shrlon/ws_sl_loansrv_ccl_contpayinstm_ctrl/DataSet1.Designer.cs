@@ -15,14 +15,6 @@ namespace Saving.Applications.shrlon.ws_sl_loansrv_ccl_contpayinstm_ctrl {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-        public LNCONTSTATEMENTDataTable LNCONTSTATEMENT {
-            get {
-                return this.tableLNCONTSTATEMENT;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
         public DT_MAINDataTable DT_MAIN {
             get {
                 return this.tableDT_MAIN;
@@ -47,58 +39,15 @@ namespace Saving.Applications.shrlon.ws_sl_loansrv_ccl_contpayinstm_ctrl {
             private global::System.Data.DataColumn columnLOANITEMTYPE_CODE;
             private global::System.Data.DataColumn columnSLIP_DATE;
             private global::System.Data.DataColumn columnOPERATE_DATE;
-            private global::System.Data.DataColumn columnACCOUNT_DATE;
             private global::System.Data.DataColumn columnREF_DOCNO;
             private global::System.Data.DataColumn columnPERIOD;
             private global::System.Data.DataColumn columnPRINCIPAL_PAYMENT;
             private global::System.Data.DataColumn columnINTEREST_PAYMENT;
             private global::System.Data.DataColumn columnPRINCIPAL_BALANCE;
-            private global::System.Data.DataColumn columnPRNCALINT_AMT;
-            private global::System.Data.DataColumn columnCALINT_FROM;
-            private global::System.Data.DataColumn columnCALINT_TO;
-            private global::System.Data.DataColumn columnBFINTARREAR_AMT;
-            private global::System.Data.DataColumn columnINTEREST_PERIOD;
-            private global::System.Data.DataColumn columnINTEREST_ARREAR;
-            private global::System.Data.DataColumn columnINTEREST_RETURN;
             private global::System.Data.DataColumn columnMONEYTYPE_CODE;
-            private global::System.Data.DataColumn columnITEM_STATUS;
             private global::System.Data.DataColumn columnENTRY_ID;
-            private global::System.Data.DataColumn columnENTRY_DATE;
-            private global::System.Data.DataColumn columnENTRY_BYCOOPID;
-            private global::System.Data.DataColumn columnBFCONTSTATUS_DESC;
-            private global::System.Data.DataColumn columnBFPERIOD_ARREAR;
-            private global::System.Data.DataColumn columnPRINCIPAL_ARREAR;
-            private global::System.Data.DataColumn columnPRN_BAL;
-            private global::System.Data.DataColumn columnFINE_AMT;
             private global::System.Data.DataColumn columnREF_SLIPNO;
-            private global::System.Data.DataColumn columnBFINTEREST_ARREAR;
-            private global::System.Data.DataColumn columnBFINTRETURN_AMT;
-            private global::System.Data.DataColumn columnREMARK;
-            private global::System.Data.DataColumn columnTEMP_DATE;
-            private global::System.Data.DataColumn columnINTACCUM_DATE;
-            private global::System.Data.DataColumn columnINTCOMPARR_BAL;
-            private global::System.Data.DataColumn columnCALAVG_STATUS;
-            private global::System.Data.DataColumn columnFINEYEAR_ARREAR;
-            private global::System.Data.DataColumn columnFINE_ARREAR;
-            private global::System.Data.DataColumn columnBFPRINCIPAL_ARREAR;
-            private global::System.Data.DataColumn columnBFFINEYEAR_AMT;
-            private global::System.Data.DataColumn columnBFINTYEARARR_AMT;
-            private global::System.Data.DataColumn columnINTARR_PAYMENT;
-            private global::System.Data.DataColumn columnFINEARR_PAYMENT;
-            private global::System.Data.DataColumn columnINT_COMPENSATE;
-            private global::System.Data.DataColumn columnFINE_PERIOD;
             private global::System.Data.DataColumn columnFINE_PAYMENT;
-            private global::System.Data.DataColumn columnFINE_RETURN;
-            private global::System.Data.DataColumn columnBFFINE_ARREAR;
-            private global::System.Data.DataColumn columnPRINCIPALPAY_PERIOD;
-            private global::System.Data.DataColumn columnINTYEAR_COMPENSATE;
-            private global::System.Data.DataColumn columnBFINT_PREIOD;
-            private global::System.Data.DataColumn columnBFFINE_PREIOD;
-            private global::System.Data.DataColumn columnBFPRINARR_5YEARS;
-            private global::System.Data.DataColumn columnBFINTARR_5YEARS;
-            private global::System.Data.DataColumn columnBFFINEARR_5YEARS;
-            private global::System.Data.DataColumn columnPRTCARD_FLAG;
-            private global::System.Data.DataColumn columnPRTBOOK_FLAG;
             private global::System.Data.DataColumn columnoperate_flag;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -185,8 +134,6 @@ namespace Saving.Applications.shrlon.ws_sl_loansrv_ccl_contpayinstm_ctrl {
                 base.Columns.Add(this.columnSLIP_DATE);
                 this.columnOPERATE_DATE = new global::System.Data.DataColumn("OPERATE_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnOPERATE_DATE);
-                this.columnACCOUNT_DATE = new global::System.Data.DataColumn("ACCOUNT_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnACCOUNT_DATE);
                 this.columnREF_DOCNO = new global::System.Data.DataColumn("REF_DOCNO", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnREF_DOCNO);
                 this.columnPERIOD = new global::System.Data.DataColumn("PERIOD", typeof(decimal), null, global::System.Data.MappingType.Element);
@@ -197,98 +144,14 @@ namespace Saving.Applications.shrlon.ws_sl_loansrv_ccl_contpayinstm_ctrl {
                 base.Columns.Add(this.columnINTEREST_PAYMENT);
                 this.columnPRINCIPAL_BALANCE = new global::System.Data.DataColumn("PRINCIPAL_BALANCE", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnPRINCIPAL_BALANCE);
-                this.columnPRNCALINT_AMT = new global::System.Data.DataColumn("PRNCALINT_AMT", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPRNCALINT_AMT);
-                this.columnCALINT_FROM = new global::System.Data.DataColumn("CALINT_FROM", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCALINT_FROM);
-                this.columnCALINT_TO = new global::System.Data.DataColumn("CALINT_TO", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCALINT_TO);
-                this.columnBFINTARREAR_AMT = new global::System.Data.DataColumn("BFINTARREAR_AMT", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFINTARREAR_AMT);
-                this.columnINTEREST_PERIOD = new global::System.Data.DataColumn("INTEREST_PERIOD", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINTEREST_PERIOD);
-                this.columnINTEREST_ARREAR = new global::System.Data.DataColumn("INTEREST_ARREAR", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINTEREST_ARREAR);
-                this.columnINTEREST_RETURN = new global::System.Data.DataColumn("INTEREST_RETURN", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINTEREST_RETURN);
                 this.columnMONEYTYPE_CODE = new global::System.Data.DataColumn("MONEYTYPE_CODE", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMONEYTYPE_CODE);
-                this.columnITEM_STATUS = new global::System.Data.DataColumn("ITEM_STATUS", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnITEM_STATUS);
                 this.columnENTRY_ID = new global::System.Data.DataColumn("ENTRY_ID", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnENTRY_ID);
-                this.columnENTRY_DATE = new global::System.Data.DataColumn("ENTRY_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnENTRY_DATE);
-                this.columnENTRY_BYCOOPID = new global::System.Data.DataColumn("ENTRY_BYCOOPID", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnENTRY_BYCOOPID);
-                this.columnBFCONTSTATUS_DESC = new global::System.Data.DataColumn("BFCONTSTATUS_DESC", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFCONTSTATUS_DESC);
-                this.columnBFPERIOD_ARREAR = new global::System.Data.DataColumn("BFPERIOD_ARREAR", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFPERIOD_ARREAR);
-                this.columnPRINCIPAL_ARREAR = new global::System.Data.DataColumn("PRINCIPAL_ARREAR", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPRINCIPAL_ARREAR);
-                this.columnPRN_BAL = new global::System.Data.DataColumn("PRN_BAL", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPRN_BAL);
-                this.columnFINE_AMT = new global::System.Data.DataColumn("FINE_AMT", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFINE_AMT);
                 this.columnREF_SLIPNO = new global::System.Data.DataColumn("REF_SLIPNO", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnREF_SLIPNO);
-                this.columnBFINTEREST_ARREAR = new global::System.Data.DataColumn("BFINTEREST_ARREAR", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFINTEREST_ARREAR);
-                this.columnBFINTRETURN_AMT = new global::System.Data.DataColumn("BFINTRETURN_AMT", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFINTRETURN_AMT);
-                this.columnREMARK = new global::System.Data.DataColumn("REMARK", typeof(string), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnREMARK);
-                this.columnTEMP_DATE = new global::System.Data.DataColumn("TEMP_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnTEMP_DATE);
-                this.columnINTACCUM_DATE = new global::System.Data.DataColumn("INTACCUM_DATE", typeof(global::System.DateTime), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINTACCUM_DATE);
-                this.columnINTCOMPARR_BAL = new global::System.Data.DataColumn("INTCOMPARR_BAL", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINTCOMPARR_BAL);
-                this.columnCALAVG_STATUS = new global::System.Data.DataColumn("CALAVG_STATUS", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnCALAVG_STATUS);
-                this.columnFINEYEAR_ARREAR = new global::System.Data.DataColumn("FINEYEAR_ARREAR", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFINEYEAR_ARREAR);
-                this.columnFINE_ARREAR = new global::System.Data.DataColumn("FINE_ARREAR", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFINE_ARREAR);
-                this.columnBFPRINCIPAL_ARREAR = new global::System.Data.DataColumn("BFPRINCIPAL_ARREAR", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFPRINCIPAL_ARREAR);
-                this.columnBFFINEYEAR_AMT = new global::System.Data.DataColumn("BFFINEYEAR_AMT", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFFINEYEAR_AMT);
-                this.columnBFINTYEARARR_AMT = new global::System.Data.DataColumn("BFINTYEARARR_AMT", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFINTYEARARR_AMT);
-                this.columnINTARR_PAYMENT = new global::System.Data.DataColumn("INTARR_PAYMENT", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINTARR_PAYMENT);
-                this.columnFINEARR_PAYMENT = new global::System.Data.DataColumn("FINEARR_PAYMENT", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFINEARR_PAYMENT);
-                this.columnINT_COMPENSATE = new global::System.Data.DataColumn("INT_COMPENSATE", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINT_COMPENSATE);
-                this.columnFINE_PERIOD = new global::System.Data.DataColumn("FINE_PERIOD", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFINE_PERIOD);
                 this.columnFINE_PAYMENT = new global::System.Data.DataColumn("FINE_PAYMENT", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnFINE_PAYMENT);
-                this.columnFINE_RETURN = new global::System.Data.DataColumn("FINE_RETURN", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnFINE_RETURN);
-                this.columnBFFINE_ARREAR = new global::System.Data.DataColumn("BFFINE_ARREAR", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFFINE_ARREAR);
-                this.columnPRINCIPALPAY_PERIOD = new global::System.Data.DataColumn("PRINCIPALPAY_PERIOD", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPRINCIPALPAY_PERIOD);
-                this.columnINTYEAR_COMPENSATE = new global::System.Data.DataColumn("INTYEAR_COMPENSATE", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnINTYEAR_COMPENSATE);
-                this.columnBFINT_PREIOD = new global::System.Data.DataColumn("BFINT_PREIOD", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFINT_PREIOD);
-                this.columnBFFINE_PREIOD = new global::System.Data.DataColumn("BFFINE_PREIOD", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFFINE_PREIOD);
-                this.columnBFPRINARR_5YEARS = new global::System.Data.DataColumn("BFPRINARR_5YEARS", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFPRINARR_5YEARS);
-                this.columnBFINTARR_5YEARS = new global::System.Data.DataColumn("BFINTARR_5YEARS", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFINTARR_5YEARS);
-                this.columnBFFINEARR_5YEARS = new global::System.Data.DataColumn("BFFINEARR_5YEARS", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnBFFINEARR_5YEARS);
-                this.columnPRTCARD_FLAG = new global::System.Data.DataColumn("PRTCARD_FLAG", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPRTCARD_FLAG);
-                this.columnPRTBOOK_FLAG = new global::System.Data.DataColumn("PRTBOOK_FLAG", typeof(decimal), null, global::System.Data.MappingType.Element);
-                base.Columns.Add(this.columnPRTBOOK_FLAG);
                 this.columnoperate_flag = new global::System.Data.DataColumn("operate_flag", typeof(decimal), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnoperate_flag);
             }

@@ -20,12 +20,6 @@ namespace Saving.Applications.shrlon.ws_sl_npl_tracking_ctrl {
                 this.EndInit();
             }
 
-            public DT_LISTRow this[int index] {
-                get {
-                    return ((DT_LISTRow)(this.Rows[index]));
-                }
-            }
-
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DT_LISTRow(builder);
             }

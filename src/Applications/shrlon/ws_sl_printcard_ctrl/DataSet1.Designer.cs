@@ -203,57 +203,9 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_ctrl {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn COOP_IDColumn {
-                get {
-                    return this.columnCOOP_ID;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn MEMBER_NOColumn {
-                get {
-                    return this.columnMEMBER_NO;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn MEMB_NAMEColumn {
-                get {
-                    return this.columnMEMB_NAME;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public global::System.Data.DataColumn LOANCONTRACT_NOColumn {
                 get {
                     return this.columnLOANCONTRACT_NO;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn LOANTYPE_CODEColumn {
-                get {
-                    return this.columnLOANTYPE_CODE;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn PRINCIPAL_BALANCEColumn {
-                get {
-                    return this.columnPRINCIPAL_BALANCE;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn STARTCONT_DATEColumn {
-                get {
-                    return this.columnSTARTCONT_DATE;
                 }
             }
 
@@ -291,103 +243,12 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_ctrl {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string COOP_ID {
-                get {
-                    return ((string)(this[this.tableLNCONTMASTER.COOP_IDColumn]));
-                }
-                set {
-                    this[this.tableLNCONTMASTER.COOP_IDColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string MEMBER_NO {
-                get {
-                    try {
-                        return ((string)(this[this.tableLNCONTMASTER.MEMBER_NOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MEMBER_NO\' in table \'LNCONTMASTER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLNCONTMASTER.MEMBER_NOColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string MEMB_NAME {
-                get {
-                    try {
-                        return ((string)(this[this.tableLNCONTMASTER.MEMB_NAMEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MEMB_NAME\' in table \'LNCONTMASTER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLNCONTMASTER.MEMB_NAMEColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             public string LOANCONTRACT_NO {
                 get {
                     return ((string)(this[this.tableLNCONTMASTER.LOANCONTRACT_NOColumn]));
                 }
                 set {
                     this[this.tableLNCONTMASTER.LOANCONTRACT_NOColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string LOANTYPE_CODE {
-                get {
-                    try {
-                        return ((string)(this[this.tableLNCONTMASTER.LOANTYPE_CODEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'LOANTYPE_CODE\' in table \'LNCONTMASTER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLNCONTMASTER.LOANTYPE_CODEColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public decimal PRINCIPAL_BALANCE {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableLNCONTMASTER.PRINCIPAL_BALANCEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'PRINCIPAL_BALANCE\' in table \'LNCONTMASTER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLNCONTMASTER.PRINCIPAL_BALANCEColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.DateTime STARTCONT_DATE {
-                get {
-                    try {
-                        return ((global::System.DateTime)(this[this.tableLNCONTMASTER.STARTCONT_DATEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'STARTCONT_DATE\' in table \'LNCONTMASTER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableLNCONTMASTER.STARTCONT_DATEColumn] = value;
                 }
             }
         }

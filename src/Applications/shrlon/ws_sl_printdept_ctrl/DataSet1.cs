@@ -146,38 +146,6 @@ namespace Saving.Applications.shrlon.ws_sl_printdept_ctrl {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn COOP_IDColumn {
-                get {
-                    return this.columnCOOP_ID;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn MEMBER_NOColumn {
-                get {
-                    return this.columnMEMBER_NO;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn MEMBGROUP_CODEColumn {
-                get {
-                    return this.columnMEMBGROUP_CODE;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public DPDEPTMASTERRow this[int index] {
-                get {
-                    return ((DPDEPTMASTERRow)(this.Rows[index]));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DPDEPTMASTERRow(builder);
             }
@@ -382,61 +350,10 @@ namespace Saving.Applications.shrlon.ws_sl_printdept_ctrl {
 
         public partial class DPDEPTMASTERRow : global::System.Data.DataRow {
 
-            private DPDEPTMASTERDataTable tableDPDEPTMASTER;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal DPDEPTMASTERRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableDPDEPTMASTER = ((DPDEPTMASTERDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string COOP_ID {
-                get {
-                    try {
-                        return ((string)(this[this.tableDPDEPTMASTER.COOP_IDColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'COOP_ID\' in table \'DPDEPTMASTER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDPDEPTMASTER.COOP_IDColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string MEMBER_NO {
-                get {
-                    try {
-                        return ((string)(this[this.tableDPDEPTMASTER.MEMBER_NOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MEMBER_NO\' in table \'DPDEPTMASTER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDPDEPTMASTER.MEMBER_NOColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string MEMBGROUP_CODE {
-                get {
-                    try {
-                        return ((string)(this[this.tableDPDEPTMASTER.MEMBGROUP_CODEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'MEMBGROUP_CODE\' in table \'DPDEPTMASTER\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDPDEPTMASTER.MEMBGROUP_CODEColumn] = value;
-                }
             }
         }
 

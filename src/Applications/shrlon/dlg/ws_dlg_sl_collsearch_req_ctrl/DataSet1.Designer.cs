@@ -128,46 +128,6 @@ namespace Saving.Applications.shrlon.dlg.ws_dlg_sl_collsearch_req_ctrl {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn COLLMAST_NOColumn {
-                get {
-                    return this.columnCOLLMAST_NO;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn COLLMAST_DESCColumn {
-                get {
-                    return this.columnCOLLMAST_DESC;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn COLLMASTTYPE_DESCColumn {
-                get {
-                    return this.columnCOLLMASTTYPE_DESC;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public global::System.Data.DataColumn EST_PRICEColumn {
-                get {
-                    return this.columnEST_PRICE;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public DT_LISTRow this[int index] {
-                get {
-                    return ((DT_LISTRow)(this.Rows[index]));
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
                 return new DT_LISTRow(builder);
             }
@@ -358,77 +318,10 @@ namespace Saving.Applications.shrlon.dlg.ws_dlg_sl_collsearch_req_ctrl {
 
         public partial class DT_LISTRow : global::System.Data.DataRow {
 
-            private DT_LISTDataTable tableDT_LIST;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
             internal DT_LISTRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
-                this.tableDT_LIST = ((DT_LISTDataTable)(this.Table));
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string COLLMAST_NO {
-                get {
-                    try {
-                        return ((string)(this[this.tableDT_LIST.COLLMAST_NOColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'COLLMAST_NO\' in table \'DT_LIST\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDT_LIST.COLLMAST_NOColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string COLLMAST_DESC {
-                get {
-                    try {
-                        return ((string)(this[this.tableDT_LIST.COLLMAST_DESCColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'COLLMAST_DESC\' in table \'DT_LIST\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDT_LIST.COLLMAST_DESCColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public string COLLMASTTYPE_DESC {
-                get {
-                    try {
-                        return ((string)(this[this.tableDT_LIST.COLLMASTTYPE_DESCColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'COLLMASTTYPE_DESC\' in table \'DT_LIST\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDT_LIST.COLLMASTTYPE_DESCColumn] = value;
-                }
-            }
-
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "4.0.0.0")]
-            public decimal EST_PRICE {
-                get {
-                    try {
-                        return ((decimal)(this[this.tableDT_LIST.EST_PRICEColumn]));
-                    }
-                    catch (global::System.InvalidCastException e) {
-                        throw new global::System.Data.StrongTypingException("The value for column \'EST_PRICE\' in table \'DT_LIST\' is DBNull.", e);
-                    }
-                }
-                set {
-                    this[this.tableDT_LIST.EST_PRICEColumn] = value;
-                }
             }
         }
     }
