@@ -1,6 +1,4 @@
 using System;
-using System.Configuration;
-using System.Globalization;
 using System.Web;
 using System.Web.SessionState;
 
@@ -9,9 +7,9 @@ namespace CoreSavingLibrary
     /// <summary>
     /// The signed-in user's session: coop, user, work date and connection. The sign-in page is not
     /// part of this site; where the session holds no login yet, SignIn fills it from the
-    /// application settings (a plain stand-in for the sign-in service).
+    /// application settings (a plain stand-in for the sign-in service, in stubs/).
     /// </summary>
-    public class WebState
+    public partial class WebState
     {
         private HttpSessionState session;
         private HttpRequest request;
@@ -24,20 +22,6 @@ namespace CoreSavingLibrary
             {
                 SignIn();
             }
-        }
-
-        /// <summary>Stand-in for the sign-in service: the login comes from the SignIn.* settings.</summary>
-        private void SignIn()
-        {
-            var settings = ConfigurationManager.AppSettings;
-            session["ss_username"] = settings["SignIn.Username"];
-            session["ss_coopid"] = settings["SignIn.CoopId"];
-            session["ss_coopcontrol"] = settings["SignIn.CoopControl"];
-            session["ss_application"] = settings["SignIn.Application"];
-            session["ss_wspass"] = settings["SignIn.WsPass"];
-            session["ss_printerset"] = settings["SignIn.PrinterSet"];
-            session["ss_connectionindex"] = 0;
-            session["ss_workdate"] = DateTime.ParseExact(settings["SignIn.WorkDate"], "yyyy-MM-dd", CultureInfo.InvariantCulture);
         }
 
         public string SsUsername { get { return (string)session["ss_username"]; } }

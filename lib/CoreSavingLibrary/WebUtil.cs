@@ -3,6 +3,7 @@ using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Web;
+using System.Web.Services.Protocols;
 using System.Web.UI;
 using DataLibrary;
 
@@ -82,6 +83,12 @@ namespace CoreSavingLibrary
         public static string ErrorMessage(Exception ex)
         {
             return ErrorMessage(ex.Message);
+        }
+
+        /// <summary>The readable message of a fault from the processing server.</summary>
+        public static string SoapMessage(SoapException ex)
+        {
+            return ex.Message;
         }
 
         /// <summary>Client script that posts back to the page with eventName as its event.</summary>

@@ -3,7 +3,6 @@
 // processing_standin table, and returns the process id for the page to show where the server's
 // progress display would be. No process is run.
 using System;
-using System.Web.Services.Protocols;
 
 namespace CoreSavingLibrary
 {
@@ -15,12 +14,6 @@ namespace CoreSavingLibrary
             QuerySdt(SQLFormat("insert into processing_standin (process_id, coop_id, entry_id, xml_args, arg1, arg2, entry_date) values ({0},{1},{2},{3},{4},{5},{6})",
                 processId, state.SsCoopControl, state.SsUsername, xmlArgs, arg1, arg2, DateTime.Now));
             return "<div id=\"process\">" + processId + "</div>";
-        }
-
-        /// <summary>The readable message of a fault from the processing server.</summary>
-        public static string SoapMessage(SoapException ex)
-        {
-            return ex.Message;
         }
     }
 }
