@@ -16,8 +16,9 @@ namespace CoreSavingLibrary
     /// <summary>
     /// Writes data sources to their TableName. AddFormView and AddRepeater put the statements for
     /// the rows into SQL, beside any statement the page adds; Execute runs everything in SQL in one
-    /// transaction and leaves SQL as it is. Only the columns the table has are written, and rows
-    /// are found by the table's primary key, with the values the row was retrieved with.
+    /// transaction and leaves SQL as it is. Only the columns the table has are written (by an
+    /// update, only those changed since the retrieve), and rows are found by the table's primary
+    /// key, with the values the row was retrieved with.
     /// </summary>
     public class ExecuteDataSource
     {
@@ -39,7 +40,7 @@ namespace CoreSavingLibrary
         {
             TableColumns t = new TableColumns(ds.TableName);
             DataRow row = ds.Table.Rows[0];
-            sql.Add(type == ExecuteType.Insert ? t.Insert(row) : t.Update(row));
+            Add(type == ExecuteType.Insert ? t.Insert(row) : t.Update(row));
         }
 
         /// <summary>
@@ -65,12 +66,18 @@ namespace CoreSavingLibrary
             }
             foreach (DataRow row in ds.Table.Rows)
             {
-                if (row.RowState == DataRowState.Modified && !moved.Contains(row)) sql.Add(t.Update(row));
+                if (row.RowState == DataRowState.Modified && !moved.Contains(row)) Add(t.Update(row));
             }
             foreach (DataRow row in ds.Table.Rows)
             {
                 if (row.RowState == DataRowState.Added || moved.Contains(row)) sql.Add(t.Insert(row));
             }
+        }
+
+        /// <summary>Adds a statement; an update of a row with nothing changed is none.</summary>
+        private void Add(string statement)
+        {
+            if (statement != null) sql.Add(statement);
         }
 
         /// <summary>Runs every statement in SQL; if one fails, none stays written and the error is thrown.</summary>
@@ -134,17 +141,23 @@ namespace CoreSavingLibrary
                 return WebUtil.SQLFormat("insert into " + name + " (" + names + ") values (" + values + ")", args.ToArray());
             }
 
-            /// <summary>An update of all the row's columns, keys included, where the key is as retrieved.</summary>
+            /// <summary>
+            /// An update of the row's changed columns (all of a new row's), keys included, where the
+            /// key is as retrieved; null when nothing changed. Columns the page did not retrieve
+            /// are left as the database holds them.
+            /// </summary>
             public string Update(DataRow row)
             {
                 List<object> args = new List<object>();
                 StringBuilder set = new StringBuilder();
+                bool retrieved = row.HasVersion(DataRowVersion.Original);
                 foreach (string c in columns)
                 {
-                    if (!Has(row, c)) continue;
+                    if (!Has(row, c) || retrieved && row[c, DataRowVersion.Original].Equals(row[c])) continue;
                     set.Append(args.Count == 0 ? "" : ", ").Append(c).Append(" = {").Append(args.Count).Append("}");
                     args.Add(row[c]);
                 }
+                if (args.Count == 0) return null;
                 return WebUtil.SQLFormat("update " + name + " set " + set + Where(row, args), args.ToArray());
             }
 
