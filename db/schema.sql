@@ -213,7 +213,8 @@ create table lncollmaster (
   size_ngan decimal(15,2),
   size_rai decimal(15,2),
   size_wa decimal(15,2),
-  this_mrtg_amt decimal(15,2)
+  this_mrtg_amt decimal(15,2),
+  primary key (coop_id, collmast_no)
 );
 
 create table lncontcoll (
@@ -686,7 +687,8 @@ create table lnucfassettype (
 
 create table lnucfbuildingtype (
   buildingtype_code varchar(255),
-  buildingtype_desc varchar(255)
+  buildingtype_desc varchar(255),
+  primary key (buildingtype_code)
 );
 
 create table lnucfclrothertype (
@@ -698,7 +700,8 @@ create table lnucfcollmasttype (
   colldoc_prefix varchar(255),
   collmasttype_code varchar(255),
   collmasttype_desc varchar(255),
-  document_code varchar(255)
+  document_code varchar(255),
+  primary key (collmasttype_code)
 );
 
 create table lnucfcollmasttypegrp (
@@ -708,7 +711,7 @@ create table lnucfcollmasttypegrp (
 
 create table lnucfcontlaw (
   contlaw_desc varchar(255),
-  contlaw_status decimal(15,2)
+  contlaw_status decimal(15,0)
 );
 
 create table lnucfloanitemtype (

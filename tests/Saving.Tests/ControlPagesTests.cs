@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using Xunit;
 
 namespace Saving.Tests
@@ -7,7 +8,7 @@ namespace Saving.Tests
     /// <summary>
     /// The pages that start the controls of the first commit whose page was missing: window groups,
     /// advance withdrawals, contract-print details, contract search, approval reprint, collateral
-    /// master, building types and collateral types.
+    /// master, building types and collateral types; building types and collateral masters saved.
     /// </summary>
     public class ControlPagesTests
     {
@@ -155,6 +156,44 @@ namespace Saving.Tests
             string html = site.Get(Shrlon + "ws_sl_const_lnucfbuildingtype_ctrl/ws_sl_const_lnucfbuildingtype.aspx");
 
             InOrder(html, "value=\"B141\"", "value=\"บ้านเดี่ยว\"", "value=\"B142\"", "value=\"ทาวน์เฮาส์\"");
+        }
+
+        [Fact]
+        public void BuildingTypesEditedAndDeletedAreSaved()
+        {
+            Site.Exec("insert into lnucfbuildingtype (buildingtype_code, buildingtype_desc) values ('B143', 'ตึกแถว'), ('B144', 'อาคารพาณิชย์')");
+            Site site = new Site();
+            site.Get(Shrlon + "ws_sl_const_lnucfbuildingtype_ctrl/ws_sl_const_lnucfbuildingtype.aspx");
+            int row = Convert.ToInt32(Site.Scalar("select count(*) from lnucfbuildingtype where buildingtype_code < 'B143'"));
+
+            site.JsPostBack("PostDeleteRow", Fields(site, "dsList_rowfocus", (row + 1).ToString()));
+            Assert.DoesNotContain("B144", site.Html);
+            site.PostBack("Command", "SaveWebSheet", Fields(site, "buildingtype_desc_" + row, "ตึกแถวสามชั้น"));
+
+            Assert.Contains("บันทึกข้อมูลสำเร็จ", site.Html);
+            Assert.Equal("ตึกแถวสามชั้น", Site.Scalar("select buildingtype_desc from lnucfbuildingtype where buildingtype_code = 'B143'"));
+            Assert.Equal(0L, Site.Scalar("select count(*) from lnucfbuildingtype where buildingtype_code = 'B144'"));
+        }
+
+        [Fact]
+        public void CollateralMasterSavesTheChosenOnesHeaderAndDeedEditsOnly()
+        {
+            Member("140041", "สมหมาย");
+            Site.Exec("insert into lnucfcollmasttypegrp (collmasttype_grp, collmasttype_desc) values ('G4', 'สวนผลไม้')");
+            Site.Exec("insert into lncollmaster (coop_id, collmast_no, member_no, collmast_desc, collmasttype_grp, mortgage_price, redeem_flag, int_rate, mrtg_name1) values "
+                + "('000101', 'M14041', '140041', 'สวนแปลงเก่า', 'G4', 400000, 1, 6, 'นายจำนองเดิม'), ('000101', 'M14042', '140041', 'สวนอีกแปลง', 'G4', 200000, 1, 5, 'นายจำนองอื่น')");
+            Site site = new Site();
+            site.Get(Shrlon + "ws_sl_collateral_master_ctrl/ws_sl_collateral_master.aspx");
+            site.JsPostBack("PostMemberNo", Fields(site, "TbMemberNo", "140041"));
+            site.JsPostBack("PostCollmastNo", Fields(site, "dsList_rowfocus", "0"));
+
+            site.PostBack("Command", "SaveWebSheet", Fields(site, "dsColl_Repeater2_ctl00_collmast_desc_0", "สวนแปลงใหม่", "dsDetail_FormView1_mrtg_name1", "นายจำนองใหม่"));
+
+            Assert.Contains("บันทึกข้อมูลสำเร็จ", site.Html);
+            DataTable dt = Site.Query("select collmast_desc, mrtg_name1, collmasttype_grp, mortgage_price, redeem_flag, int_rate from lncollmaster where member_no = '140041' order by collmast_no");
+            // what the page did not show or the user did not change stays as it was
+            Assert.Equal(new object[] { "สวนแปลงใหม่", "นายจำนองใหม่", "G4", 400000m, 1m, 6m }, dt.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "สวนอีกแปลง", "นายจำนองอื่น", "G4", 200000m, 1m, 5m }, dt.Rows[1].ItemArray);
         }
 
         [Fact]

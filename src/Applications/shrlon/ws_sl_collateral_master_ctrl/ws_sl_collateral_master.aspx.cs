@@ -1,3 +1,4 @@
+using System;
 using System.Web.UI.WebControls;
 using CoreSavingLibrary;
 
@@ -5,7 +6,8 @@ namespace Saving.Applications.shrlon.ws_sl_collateral_master_ctrl
 {
     /// <summary>
     /// A member's collateral masters (DsList, DsColl), the mortgage deed of the one chosen
-    /// (DsDetail) and the coop's collateral settings (DsCollucf).
+    /// (DsDetail) and the coop's collateral settings (DsCollucf). Saving writes the edits of the
+    /// chosen collateral's header and deed.
     /// </summary>
     public class ws_sl_collateral_master : PageWebSheet, WebSheet
     {
@@ -52,11 +54,29 @@ namespace Saving.Applications.shrlon.ws_sl_collateral_master_ctrl
                 string collmastNo = dsList.DATA[dsList.GetRowFocus()].COLLMAST_NO;
                 dsColl.Retrieve(collmastNo);
                 dsDetail.Retrieve(collmastNo);
+                // the deed's select leaves out its key, which its save finds the row by
+                dsDetail.DATA[0]["COOP_ID"] = state.SsCoopControl;
+                dsDetail.DATA[0].COLLMAST_NO = collmastNo;
+                dsDetail.DATA.AcceptChanges();
             }
         }
 
         public void SaveWebSheet()
         {
+            try
+            {
+                ExecuteDataSource exe = new ExecuteDataSource(this);
+                exe.AddRepeater(dsColl);
+                exe.AddFormView(dsDetail, ExecuteType.Update);
+                exe.Execute();
+                dsColl.DATA.AcceptChanges();
+                dsDetail.DATA.AcceptChanges();
+                LtServerMessage.Text = WebUtil.CompleteMessage("บันทึกข้อมูลสำเร็จ");
+            }
+            catch (Exception ex)
+            {
+                LtServerMessage.Text = WebUtil.ErrorMessage(ex);
+            }
         }
 
         public void WebSheetLoadEnd()
