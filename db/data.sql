@@ -16,3 +16,6 @@ insert into cmdocumentcontrol (coop_id, document_code, document_prefix, document
   ('000101', 'CONTNO14_1', '', 8, 0);
 -- The other deductions a loan request writes itself (administration fee, share purchase).
 insert into lnucfclrothertype (clrothertype_code, clrothertype_desc) values ('FSV', 'ค่าธรรมเนียมในการบริหาร'), ('SHR', 'ซื้อหุ้นเพิ่ม');
+-- The coop's objectives of receipt; the add-objective dialog numbers a new one after the largest code.
+insert into lnucfobjectrecieve (coop_id, loanobjective_code, loanobjective_desc) values
+  ('000101', '1', 'เพื่อซื้อที่ดิน'), ('000101', '2', 'เพื่อปลูกสร้างบ้าน'), ('000101', '3', 'เพื่อชำระหนี้สถาบันการเงินอื่น');

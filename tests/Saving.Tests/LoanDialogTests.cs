@@ -44,6 +44,19 @@ namespace Saving.Tests
             Assert.Equal("120001", Value(site, "hidden_search"));
         }
 
+        [Fact]
+        public void FirstObjectiveAddedOnAFreshStartFollowsTheCoopsCodes()
+        {
+            // a fresh start holds the settings data's codes only
+            Site.Exec("delete from lnucfobjectrecieve where loanobjective_code not in ('1', '2', '3')");
+            Site site = new Site();
+            site.Get(AddObjective + "?memberno=120002");
+
+            site.PostBack("", "", new Dictionary<string, string> { { "TextBox1", "ค่าเล่าเรียน 12" }, { "cb_find", "ตกลง" } });
+
+            Assert.Equal("4", Site.Scalar("select loanobjective_code from lnucfobjectrecieve where loanobjective_desc = 'ค่าเล่าเรียน 12'"));
+        }
+
         /// <summary>Members 1201xx of groups 1201 and 1202; 120103 holds contract LN120103.</summary>
         private static void InsertMembers()
         {
