@@ -382,8 +382,6 @@ namespace CoreSavingLibrary
                     object value;
                     if (input is CheckBox)
                     {
-                        // a box left unticked over a null the row was retrieved with keeps the null
-                        if (text == null && table.Rows[i][c] == DBNull.Value && table.Rows[i].RowState != DataRowState.Added) continue;
                         value = CheckedValue(text != null, c);
                     }
                     else if (text == null || !TryParse(text, c, out value))

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Web.UI.WebControls;
 using CoreSavingLibrary;
 
@@ -65,6 +66,11 @@ namespace Saving.Applications.shrlon.ws_sl_collateral_master_ctrl
         {
             try
             {
+                // the header's select leaves out the redeem flag: its box left unticked leaves the flag as it is
+                foreach (DataRow r in dsColl.DATA.Rows)
+                {
+                    if (r["REDEEM_FLAG", DataRowVersion.Original] == DBNull.Value && r["REDEEM_FLAG"].Equals(0m)) r["REDEEM_FLAG"] = DBNull.Value;
+                }
                 ExecuteDataSource exe = new ExecuteDataSource(this);
                 exe.AddRepeater(dsColl);
                 exe.AddFormView(dsDetail, ExecuteType.Update);
