@@ -80,12 +80,6 @@ namespace CoreSavingLibrary
             state = new WebState(Session, Request);
             string target = IsPostBack ? Request.Form["__EVENTTARGET"] : null;
             string argument = IsPostBack ? Request.Form["__EVENTARGUMENT"] : null;
-            RunPage(target, argument);
-        }
-
-        /// <summary>Names the [JsPostBack] properties, then runs the hooks for what the client posted.</summary>
-        protected void RunPage(string target, string argument)
-        {
             RegisterJsPostBackProperties();
             RunHooks(target, argument);
         }

@@ -3,7 +3,6 @@
 // or, for a share card, the member's share statement (shsharestatement).
 using System;
 using System.Collections.Generic;
-using CoreSavingLibrary;
 using CoreSavingLibrary.WcfNDeposit;
 using DataLibrary;
 

@@ -35,6 +35,8 @@ namespace ServiceHostStandIn
             foreach (KeyValuePair<string, Type> service in Services)
             {
                 ServiceHost host = new ServiceHost(service.Value, new Uri(baseUrl + service.Key + ".svc"));
+                // listen on 127.0.0.1 alone, not on every address
+                host.AddServiceEndpoint(service.Value.GetInterfaces()[0], new BasicHttpBinding { HostNameComparisonMode = HostNameComparisonMode.Exact }, "");
                 host.Open();
                 hosts.Add(host);
             }

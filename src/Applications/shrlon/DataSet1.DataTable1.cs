@@ -4,7 +4,7 @@ namespace Saving.Applications.shrlon
     {
         public DataTable1DataTable DataTable1 { get { return Table<DataTable1DataTable>("DataTable1"); } }
 
-        /// <summary>The search form of the tracking-case dialog: a member number and a name.</summary>
+        /// <summary>The search form of the tracking-case and lawsuit search dialogs: a member number and a name.</summary>
         public partial class DataTable1DataTable : global::System.Data.TypedTableBase<DataTable1Row> {
 
             private global::System.Data.DataColumn columnmember_no;

@@ -55,7 +55,7 @@ namespace Saving.Applications.shrlon.ws_sl_collateral_master_ctrl
                 string collmastNo = dsList.DATA[dsList.GetRowFocus()].COLLMAST_NO;
                 dsColl.Retrieve(collmastNo);
                 dsDetail.Retrieve(collmastNo);
-                // the deed's select leaves out its key, which its save finds the row by
+                // The deed's select leaves out its key, which its save finds the row by.
                 dsDetail.DATA[0]["COOP_ID"] = state.SsCoopControl;
                 dsDetail.DATA[0].COLLMAST_NO = collmastNo;
                 dsDetail.DATA.AcceptChanges();
@@ -66,7 +66,7 @@ namespace Saving.Applications.shrlon.ws_sl_collateral_master_ctrl
         {
             try
             {
-                // the header's select leaves out the redeem flag: its box left unticked leaves the flag as it is
+                // The header's select leaves out the redeem flag: its box left unticked leaves the flag as it is.
                 foreach (DataRow r in dsColl.DATA.Rows)
                 {
                     if (r["REDEEM_FLAG", DataRowVersion.Original] == DBNull.Value && r["REDEEM_FLAG"].Equals(0m)) r["REDEEM_FLAG"] = DBNull.Value;
