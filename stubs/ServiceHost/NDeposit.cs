@@ -1,6 +1,7 @@
 // Stand-in for the business application server's deposit service (see Program.cs): the loan
 // passbook and card printing operations, computed from the contract's statement (lncontstatement)
-// or, for a share card, the member's share statement (shsharestatement).
+// or, for a share card, the member's share statement (shsharestatement); a card print stores
+// where it ended in the account's row.
 using System;
 using System.Collections.Generic;
 using CoreSavingLibrary.WcfNDeposit;
@@ -19,11 +20,14 @@ namespace ServiceHostStandIn
         /// accountNo is a contract, else (the share card) a member number. printPage is
         /// "status@record": status 1 when lines remain for a new page, else 0, and the seq_no of
         /// the last line returned (recNo when none), after which the new page starts.
+        /// With flag true, where the print ended (page pageNo, that record, line lineNo plus the
+        /// lines returned) is stored in the account's lncontmaster or shsharemaster row.
         /// Returns the number of lines.
         /// </summary>
         public int of_print_bookloan(string wsPass, string accountNo, short recNo, short pageNo, short lineNo, bool flag, out string stmNos, out string printPage)
         {
-            string sql = new Sta(Program.ConnectionString).Query("select 1 from lncontmaster where loancontract_no = @p0", accountNo).Next()
+            bool contract = new Sta(Program.ConnectionString).Query("select 1 from lncontmaster where loancontract_no = @p0", accountNo).Next();
+            string sql = contract
                 ? "select seq_no from lncontstatement where loancontract_no = @p0 and seq_no > @p1 order by seq_no"
                 : "select seq_no from shsharestatement where member_no = @p0 and seq_no > @p1 order by seq_no";
             List<string> lines = Lines(sql, accountNo, recNo);
@@ -31,6 +35,13 @@ namespace ServiceHostStandIn
             int status = lines.Count > fit ? 1 : 0;
             if (status == 1) lines.RemoveRange(fit, lines.Count - fit);
             printPage = status + "@" + (lines.Count > 0 ? lines[lines.Count - 1] : recNo.ToString());
+            if (flag && lines.Count > 0)
+            {
+                new Sta(Program.ConnectionString).Query(contract
+                    ? "update lncontmaster set lastpage_no_card = @p0, lastrec_no_card = @p1, lastline_no_card = @p2 where loancontract_no = @p3"
+                    : "update shsharemaster set lastpage_no_card = @p0, lastrec_no_card = @p1, lastline_no_card = @p2 where member_no = @p3",
+                    pageNo, lines[lines.Count - 1], lineNo + lines.Count, accountNo);
+            }
             stmNos = String.Join(",", lines);
             return lines.Count;
         }

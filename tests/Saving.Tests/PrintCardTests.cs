@@ -209,6 +209,11 @@ namespace Saving.Tests
             site.JsPostBack("jsPrintBookCard2");
             Assert.Equal(new[] { "loan_bookcard: 4,5" }, Printed(site));
             Assert.DoesNotContain("rePrintBookCard('", site.Html);
+
+            // the next print goes on after the lines printed
+            Site.Exec("insert into lncontstatement (coop_id, loancontract_no, seq_no, slip_date, loanitemtype_code) values ('000101', '05C1601', 6, @p0, 'LPX')", new DateTime(2026, 3, 15));
+            site.JsPostBack("jsPrintBookCard2");
+            Assert.Equal(new[] { "loan_bookcard: 6" }, Printed(site));
         }
 
         [Fact]
@@ -253,7 +258,7 @@ namespace Saving.Tests
             site.JsPostBack("PostMemberNo");
             Assert.Equal(new[] { "share_printcard: 5,6" }, Printed(site));
             Assert.Equal(1m, Dw(site, "DwPrintPrompt2", "lastpage_no_card"));
-            Assert.Equal(7m, Dw(site, "DwPrintPrompt2", "lastrec_no_card"));
+            Assert.Equal(6m, Dw(site, "DwPrintPrompt2", "lastrec_no_card"));
             site.JsPostBack("PostMemberNo");
             Assert.Empty(Printed(site));
         }
