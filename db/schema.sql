@@ -768,7 +768,7 @@ create table lnucfnplworkstep (
 
 create table lnucfobjectrecieve (
   coop_id varchar(255),
-  loanobjective_code varchar(255),
+  loanobjective_code decimal(15,0),
   loanobjective_desc varchar(255)
 );
 

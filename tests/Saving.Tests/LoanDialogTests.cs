@@ -38,23 +38,24 @@ namespace Saving.Tests
             DataTable rows = Site.Query("select coop_id, loanobjective_code from lnucfobjectrecieve where loanobjective_desc = 'ค่าซ่อมบ้าน 12'");
             Assert.Equal(1, rows.Rows.Count);
             Assert.Equal("000101", rows.Rows[0]["coop_id"]);
-            Assert.Equal(next.ToString(), rows.Rows[0]["loanobjective_code"]);
+            Assert.Equal((decimal)next, rows.Rows[0]["loanobjective_code"]);
             Assert.Contains("SetValuetobox(\"120001\",\"ค่าซ่อมบ้าน 12\")", site.Html);
             Assert.Equal("ค่าซ่อมบ้าน 12", Value(site, "hmember_no"));
             Assert.Equal("120001", Value(site, "hidden_search"));
         }
 
         [Fact]
-        public void FirstObjectiveAddedOnAFreshStartFollowsTheCoopsCodes()
+        public void NewObjectiveFollowsTheLargestCodeCountedAsANumber()
         {
-            // a fresh start holds the settings data's codes only
-            Site.Exec("delete from lnucfobjectrecieve where loanobjective_code not in ('1', '2', '3')");
+            // the settings data's codes and 10
+            Site.Exec("delete from lnucfobjectrecieve where loanobjective_code not in (1, 2, 3)");
+            Site.Exec("insert into lnucfobjectrecieve (coop_id, loanobjective_code, loanobjective_desc) values ('000101', 10, 'ค่ารักษา 12')");
             Site site = new Site();
             site.Get(AddObjective + "?memberno=120002");
 
             site.PostBack("", "", new Dictionary<string, string> { { "TextBox1", "ค่าเล่าเรียน 12" }, { "cb_find", "ตกลง" } });
 
-            Assert.Equal("4", Site.Scalar("select loanobjective_code from lnucfobjectrecieve where loanobjective_desc = 'ค่าเล่าเรียน 12'"));
+            Assert.Equal(11m, Site.Scalar("select loanobjective_code from lnucfobjectrecieve where loanobjective_desc = 'ค่าเล่าเรียน 12'"));
         }
 
         /// <summary>Members 1201xx of groups 1201 and 1202; 120103 holds contract LN120103.</summary>

@@ -230,7 +230,7 @@ namespace Saving.Tests
             Setup("110121");
             Site.Exec("delete from lncollmaster where collmast_no = 'C1101219'");
             Site.Exec(@"insert into lncollmaster (coop_id, member_no, collmast_no, collmast_desc, mortgage_price, estimate_price, est_percent, redeem_flag)
-                values ('000101', '110002', 'C1101219', 'โฉนดผู้ค้ำ', 300000, 400000, 70, 0)");
+                values ('000101', '110002', 'C1101219', 'โฉนดผู้ค้ำ', 300000, 400000, 70, 0), ('000101', '110002', 'C1101218', 'โฉนดที่สอง', 200000, 250000, 70, 0)");
             Site site = Start("110121");
             // row 2 made a collateral (03) and its number typed: the fields the page's script sets for it
             Dictionary<string, string> form = new Dictionary<string, string> { { Hd("HdRefcollrow"), "2" },
@@ -240,6 +240,13 @@ namespace Saving.Tests
             site.JsPostBack("jsGetMemberCollno", form);
             Assert.Equal("โฉนดผู้ค้ำ", V(site, "dw_coll", 2, "description"));
             Assert.Equal(300000m, N(site, "dw_coll", 2, "collbase_amt"));
+
+            // a collateral asked for by number is checked under its own number
+            Post(site, "jsPostRightColl", Hd("Hdcoll"), "03:C1101218");
+            int row = int.Parse(Regex.Match(site.Html, @"dw_coll\$(\d+)\$ref_collno"" value=""C1101218""").Groups[1].Value);
+            Assert.Equal("C1101218", V(site, "dw_coll", row, "ref_collno"));
+            Assert.Equal("โฉนดที่สอง", V(site, "dw_coll", row, "description"));
+            Assert.Equal(200000m, N(site, "dw_coll", row, "collbase_amt"));
         }
 
         [Fact]
@@ -377,6 +384,7 @@ namespace Saving.Tests
             Post(site, "jsPostmember", F("dw_main", 1, "member_no"), "110101", F("dw_main", 1, "loantype_code"), "12");
             Assert.Equal("RQ110101", V(site, "dw_main", 1, "loanrequest_docno"));
             Assert.Equal("12", V(site, "dw_main", 1, "loantype_code"));
+            Assert.Equal("12", V(site, "dw_main", 1, "loantype_code_1"));
             site.PostBack("Command", "SaveWebSheet");
             Assert.Equal("12", Site.Scalar("select loantype_code from lnreqloan where loanrequest_docno = 'RQ110101'"));
         }

@@ -668,7 +668,7 @@ namespace Saving.Applications.shrlon
                         // Each Hdcoll item is split on ':'. The first part is the collateral type
                         // and the last part is the reference number.
                         String[] opencoll = sliccoll[k].Split(':');
-                        HdRefcoll.Value = opencoll[opencoll.Length - 1];
+                        HdRefcoll.Value = HdRefcollNO.Value = opencoll[opencoll.Length - 1];
                         // The hidden reference fields are set for each row before CheckCollPermiss
                         // is called: the row number is that of the dw_coll row appended next.
                         HdRefcollrow.Value = (dw_coll.RowCount + 1).ToString();
