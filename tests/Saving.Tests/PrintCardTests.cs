@@ -343,7 +343,7 @@ namespace Saving.Tests
             site.Get(Book + "?loancon=&payoutslip_no=05P4201");
             Assert.Equal(25m, Dw(site, "DwPrintPrompt", "last_stm_no"));
 
-            site.Get(Book + "?loancon=05C4201");
+            // the print goes on with the contract found from the slip
             site.JsPostBack("postPrintBook");
 
             Assert.Equal("true", Hidden(site, "HdIsNewBook"));

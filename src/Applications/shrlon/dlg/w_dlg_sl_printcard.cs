@@ -108,6 +108,7 @@ namespace Saving.Applications.shrlon.dlg
                         loancontract_no = q.GetString("loancontract_no");
                     }
                 }
+                ViewState["loancontract_no"] = loancontract_no;
                 object[] pa = new object[2] { state.SsCoopControl, loancontract_no };
                 DwUtil.RetrieveDataWindow(DwPrintPrompt, pbl, null, pa);
             }
@@ -128,7 +129,7 @@ namespace Saving.Applications.shrlon.dlg
                     pageno = Convert.ToInt16(DwPrintPrompt.GetItemDecimal(1, "lastpage_no"));
                     lineno = Convert.ToInt16(DwPrintPrompt.GetItemDecimal(1, "lastline_no"));
                     last_stmno = Convert.ToInt16(DwPrintPrompt.GetItemDecimal(1, "last_stm_no"));
-                    string account_no = Request["loancon"];
+                    string account_no = ViewState["loancontract_no"] as string ?? Request["loancon"];
 
                     int lnw_firstbook = 1;
                     string ls_stmno = "";
@@ -174,7 +175,7 @@ namespace Saving.Applications.shrlon.dlg
                 string account_no, as_stmno, ls_plegsig, ls_guarsig;
                 DateTime adtm_workdate;
                 int ll_stm_no;
-                account_no = Request["loancon"];
+                account_no = ViewState["loancontract_no"] as string ?? Request["loancon"];
                 adtm_workdate = state.SsWorkDate;
                 as_stmno = ""; ls_plegsig = ""; ls_guarsig = ""; ls_guarsig = "";
                 ll_stm_no = ndept.of_print_bookloan_firstpage(state.SsWsPass, account_no, state.SsWorkDate, ls_plegsig, out as_stmno, 0,
@@ -189,7 +190,7 @@ namespace Saving.Applications.shrlon.dlg
                     string account_no, as_stmno, ls_plegsig, ls_guarsig;
                     DateTime adtm_workdate;
                     int ll_stm_no;
-                    account_no = Request["loancon"];
+                    account_no = ViewState["loancontract_no"] as string ?? Request["loancon"];
                     adtm_workdate = state.SsWorkDate;
                     as_stmno = ""; ls_plegsig = ""; ls_guarsig = ""; ls_guarsig = "";
                     ll_stm_no = ndept.of_print_bookloan_firstpage(state.SsWsPass, account_no, state.SsWorkDate, ls_plegsig, out as_stmno, 0,
