@@ -294,9 +294,9 @@ namespace Saving.Applications.shrlon
                 //ถ้ามีการค้ำสหกรณ์ให้ generate row อัตโนมัติ
                 if (li_useshare_flag == 1)
                 {
-                    // GetColumnNumber() > 0 is taken as meaning row 1 already exists, so it is
+                    // RowCount > 0 means row 1 already exists, so it is
                     // overwritten rather than a new row being inserted.
-                    if (dw_coll.GetColumnNumber() > 0)
+                    if (dw_coll.RowCount > 0)
                     {
                         dw_coll.SetItemString(1, "loancolltype_code", "01");
                         CheckCollPermiss();
@@ -554,9 +554,12 @@ namespace Saving.Applications.shrlon
                 try
                 {
                     // For type 04 the values come from lncollmaster. If no record is found, the
-                    // values from the previous loop pass are used again.
+                    // values are zero.
                     if (as_colltype == "04")
                     {
+                        ldc_permiss = 0;
+                        ldc_balance = 0;
+                        ldc_shareall = 0;
                         string lsSql = @"select est_price, est_percent from lncollmaster where ( coop_id = {0} ) and ( collmast_no = {1} )";
                         lsSql = WebUtil.SQLFormat(lsSql, state.SsCoopControl, as_collno);
                         dt = ta.Query(lsSql);
@@ -699,9 +702,8 @@ namespace Saving.Applications.shrlon
 
                         string sqlguarantee = @"select count(lncontcoll.loancontract_no)as cln from lncontcoll left join lncontmaster on lncontcoll.loancontract_no = lncontmaster.loancontract_no
                                 where ( lncontcoll.coop_id = {0} ) and ( lncontmaster.contract_status = 1 ) and ( lncontcoll.ref_collno = {1} )";
-                        // The count is keyed on the borrower's member_no, not on the guarantor
-                        // number in as_collno.
-                        sqlguarantee = WebUtil.SQLFormat(sqlguarantee, state.SsCoopControl, memberno);
+                        // The count is keyed on the guarantor number in as_collno.
+                        sqlguarantee = WebUtil.SQLFormat(sqlguarantee, state.SsCoopControl, as_collno);
                         dt2 = ta.Query(sqlguarantee);
                         if (dt2.Next())
                         {
