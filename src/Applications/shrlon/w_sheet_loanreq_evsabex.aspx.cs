@@ -188,7 +188,6 @@ namespace Saving.Applications.shrlon
             // are kept in step when the page loads or posts back.
             tDwMain.Add("loanrequest_date", "loanrequest_tdate");
             tDwMain.Add("loanrcvfix_date", "loanrcvfix_tdate");
-            tDwMain.Add("loanrequest_date", "remark");
 
             tDwperiodpay = new DwThDate(dw_periodpay, this);
             // The period-pay DataWindow has its own converter because the date column belongs to
