@@ -121,7 +121,7 @@ namespace Saving.Tests
             Assert.Equal("-9.00 RRT", Value("select item_status||' '||loanitemtype_code from lncontstatement where ref_slipno='SL09021'"));
             Assert.Equal(15m, Value("select interest_return from lncontmaster where loancontract_no='L0902'"));
             Assert.Equal(-9m, Value("select item_status from shsharestatement where ref_slip_no='DL09022'"));
-            Assert.Equal(700m, Value("select sharestk_amt from shsharemaster where member_no='090000'"));
+            Assert.Equal(200m, Value("select sharestk_amt from shsharemaster where member_no='090000'"));
             // a slip holding another item stays posted
             Assert.Equal(1m, Value("select slip_status from slslippayin where payinslip_no='SL09022'"));
         }

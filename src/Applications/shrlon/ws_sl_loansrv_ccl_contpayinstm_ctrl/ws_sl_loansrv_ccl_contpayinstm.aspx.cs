@@ -341,7 +341,7 @@ namespace Saving.Applications.shrlon.ws_sl_loansrv_ccl_contpayinstm_ctrl
                         dt = WebUtil.QuerySdt(sqlext);
                         if (dt.Next())
                         {
-                            sqlext = @"update shsharemaster set sharestk_amt = " + dt.GetDecimal("share_amount") + " where member_no ='" + SqlText(dt.GetString("member_no")) + "' and coop_id = '" + state.SsCoopControl + "'  ";
+                            sqlext = @"update shsharemaster set sharestk_amt = sharestk_amt - " + dt.GetDecimal("share_amount") + " where member_no ='" + SqlText(dt.GetString("member_no")) + "' and coop_id = '" + state.SsCoopControl + "'  ";
                             dt2 = WebUtil.QuerySdt(sqlext);
                         }
                     }
