@@ -96,6 +96,11 @@ namespace Saving.Applications.shrlon.ws_sl_npl_mavpayout_ctrl
                }
                else if (eventArg == PostCancel)
                {
+                   if (dsMain.DATA[0].MAVPAY_STATUS == -9)
+                   {
+                       LtServerMessage.Text = WebUtil.ErrorMessage("ยกเลิกไม่สำเร็จ");
+                       return;
+                   }
                    // The status must be set before the update below so the stored payment record
                    // carries -9.
                    dsMain.DATA[0].MAVPAY_STATUS = -9;
@@ -131,7 +136,7 @@ namespace Saving.Applications.shrlon.ws_sl_npl_mavpayout_ctrl
                    decimal seq_no = 0;
                    // seq_no ends as the value from the last row the query returns, plus one; with
                    // no rows for the lawsuit it becomes 1.
-                   SQL = @"select seq_no from lnnplsuemavstatement where sue_no = {1} and coop_id = {0}";
+                   SQL = @"select seq_no from lnnplsuemavstatement where sue_no = {1} and coop_id = {0} order by seq_no";
                    SQL = WebUtil.SQLFormat(SQL, state.SsCoopControl, dsMain.DATA[0].SUE_NO);
                    dw_sdt = WebUtil.QuerySdt(SQL);
                    while (dw_sdt.Next())
@@ -218,7 +223,7 @@ namespace Saving.Applications.shrlon.ws_sl_npl_mavpayout_ctrl
                     decimal seq_no = 0;
                     // Same numbering as in a cancel: last returned seq_no plus one, or 1 for a
                     // lawsuit's first line.
-                    SQL = @"select seq_no from lnnplsuemavstatement where sue_no = {1} and coop_id = {0}";
+                    SQL = @"select seq_no from lnnplsuemavstatement where sue_no = {1} and coop_id = {0} order by seq_no";
                     SQL = WebUtil.SQLFormat(SQL,state.SsCoopControl,dsMain.DATA[0].SUE_NO);
                     Sdt dw_sdt = WebUtil.QuerySdt(SQL);
                     while (dw_sdt.Next())
