@@ -73,7 +73,7 @@ namespace Saving.Applications.shrlon.ws_sl_npl_sue_seldabex_ctrl
                            select '',0 from dual order by sorter, tracking_no";
             // The member number is formatted first, so an unpadded value still matches the stored
             // member_no.
-            SQLSelect = WebUtil.SQLFormat(SQLSelect, state.SsCoopControl, WebUtil.MemberNoFormat(DATA[0].MEMBER_NO));
+            SQLSelect = WebUtil.SQLFormat(SQLSelect, DATA[0].MEMCOOP_ID, WebUtil.MemberNoFormat(DATA[0].MEMBER_NO));
             DataTable dt = WebUtil.Query(SQLSelect);
             this.DropDownDataBind(dt, "tracking_no", "tracking_no", "tracking_no");
         }

@@ -117,6 +117,7 @@ namespace Saving.Applications.shrlon.ws_sl_npl_sue_seldabex_ctrl
                     }
                     dsMain.DATA[0].SUE_DATE = state.SsWorkDate;
                     dsMain.DATA[0].LAWSET_STATUS = 1;
+                    dsMain.DATA[0].MEMCOOP_ID = state.SsCoopControl;
                     // The tracking dropdown is rebuilt after the member number is settled.
                     dsMain.DdTracking();
                 }
@@ -159,6 +160,7 @@ namespace Saving.Applications.shrlon.ws_sl_npl_sue_seldabex_ctrl
                 }
                 dsMain.DATA[0].SUE_DATE = state.SsWorkDate;
                 dsMain.DATA[0].LAWSET_STATUS = 1;
+                dsMain.DATA[0].MEMCOOP_ID = state.SsCoopControl;
                 dsMain.DdTracking();
             }
             else if (eventArg == PostSueNo)
