@@ -37,7 +37,8 @@ namespace Saving.Applications.shrlon.ws_sl_npl_sue_seldabex_ctrl
                             " from mbmembmaster ,mbucfprename , lnnplsuemavcoll"+
                             " where ( ( lnnplsuemavcoll.sue_no = {1} and lnnplsuemavcoll.coop_id = {0}))" +
                             " and (mbmembmaster.prename_code =  mbucfprename.prename_code)"+
-                            " and (lnnplsuemavcoll.member_no = mbmembmaster.member_no)";
+                            " and (lnnplsuemavcoll.member_no = mbmembmaster.member_no)"+
+                            " and (lnnplsuemavcoll.coop_id = mbmembmaster.coop_id)";
                 SqlStr = WebUtil.SQLFormat(SqlStr, state.SsCoopControl, sue_no);
             DataTable dt = WebUtil.Query(SqlStr);
             this.ImportData(dt);
