@@ -231,7 +231,7 @@ namespace Saving.Applications.shrlon.ws_sl_npl_tracking_ctrl
                 {
                     
                     // This is the same load as PostNew, but keyed on the member number typed into
-                    // dsMain, and without resetting the lists first.
+                    // dsMain, and resetting only the contract list first.
                     stmt = @"select 
          mbmembmaster.member_no,
          mbucfprename.prename_desc,   
@@ -301,6 +301,7 @@ namespace Saving.Applications.shrlon.ws_sl_npl_tracking_ctrl
 
                     ta1 = WebUtil.QuerySdt(stmt1);
 
+                    this.dsContlist.ResetRow();
                     while (ta1.Next())
                     {
                         this.dsContlist.InsertLastRow();
