@@ -161,6 +161,14 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_ctrl
                         setcolordefault(i - 1);
                     }
                 }
+                if (i >= dsList.RowCount)
+                {
+                    if (i > 0)
+                    {
+                        setcolor_row(i - 1);
+                    }
+                    return;
+                }
                 setcolor_row(i);
                 DwUtil.RetrieveDataWindow(DwPrintPrompt2, "sl_print_book.pbl", null, state.SsCoopControl, dsList.DATA[i].LOANCONTRACT_NO);
                 DwUtil.RetrieveDataWindow(dw_data_2, "LOANCONTRACT_NO", null, dsList.DATA[i].LOANCONTRACT_NO);
