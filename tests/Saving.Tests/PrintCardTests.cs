@@ -217,7 +217,7 @@ namespace Saving.Tests
         }
 
         [Fact]
-        public void ShareCardListsEachMembersSlipDatesFromStartToEndGroup()
+        public void ShareCardListsEachMemberOnceWithTheLastSlipDateFromStartToEndGroup()
         {
             Member("052101", "0521", 1000);
             Member("052102", "0522", 2000);
@@ -231,10 +231,11 @@ namespace Saving.Tests
 
             Site site = Show(ShareCard, "01/03/2569", "31/03/2569", "0521", "0522");
 
-            Assert.Contains("มีจำนวนทั้งหมด  3 รายการ", site.Html);
-            Assert.Contains("value=\"052101\"", Row(site, 1));
-            Assert.Contains("value=\"3\"", Row(site, 2));
-            Assert.Contains("value=\"052102\"", Row(site, 2));
+            Assert.Contains("มีจำนวนทั้งหมด  2 รายการ", site.Html);
+            Assert.Contains("value=\"052101\"", Row(site, 0));
+            Assert.Contains("value=\"25/03/2569\"", Row(site, 0));
+            Assert.Contains("value=\"2\"", Row(site, 1));
+            Assert.Contains("value=\"052102\"", Row(site, 1));
             Assert.Contains("มีจำนวนทั้งหมด  0 รายการ", Show(ShareCard, "01/04/2569", "30/04/2569", "0521", "0522").Html);
         }
 

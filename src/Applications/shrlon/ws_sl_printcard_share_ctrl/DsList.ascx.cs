@@ -39,8 +39,8 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_share_ctrl
        /// </summary>
        public void RetrieveList(string sgroup, string egroup, DateTime sdate , DateTime edate , string member_no)
        {
-           // Grouping includes slip_date, so a member with payments on several dates in the range
-           // gets one row per date. Only members with sharestk_amt above zero and a matching
+           // Each member gets one row, carrying the latest payment date in the range.
+           // Only members with sharestk_amt above zero and a matching
            // prename row are listed.
            string sql = @"select        shsharemaster.coop_id,  
                 shsharemaster.member_no,   
@@ -48,7 +48,7 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_share_ctrl
                 '   '||mbucfprename.prename_desc||   
                 mbmembmaster.memb_name||'   '||
                 mbmembmaster.memb_surname as memb_name,   
-shsharestatement.slip_date as LASTPAYMENT_DATE,  mbmembmaster.membgroup_code               
+max(shsharestatement.slip_date) as LASTPAYMENT_DATE,  mbmembmaster.membgroup_code               
             from shsharemaster,   shsharestatement,
                 mbmembmaster,   
                 mbucfprename 
@@ -63,7 +63,6 @@ shsharestatement.slip_date as LASTPAYMENT_DATE,  mbmembmaster.membgroup_code
                 and ( shsharemaster.sharestk_amt > 0 )  group by   shsharemaster.coop_id,                
                 shsharemaster.member_no,   
                 shsharemaster.sharestk_amt,   
-                shsharestatement.slip_date,
                 mbucfprename.prename_desc,   
                 mbmembmaster.memb_name,   
                 mbmembmaster.memb_surname,   
