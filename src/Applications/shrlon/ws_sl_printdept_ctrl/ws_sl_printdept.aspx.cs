@@ -21,6 +21,7 @@ namespace Saving.Applications.shrlon.ws_sl_printdept_ctrl
     {
         //////////////////////////////
         private n_depositClient ndept;
+        private bool printFailed;
         //////////////////////////////
 
         protected Literal LtServerMessage;
@@ -177,6 +178,15 @@ namespace Saving.Applications.shrlon.ws_sl_printdept_ctrl
                     }
                 }
 
+                if (index_row >= dsList.RowCount)
+                {
+                    index_row = dsList.RowCount - 1;
+                }
+                if (index_row < 0)
+                {
+                    return;
+                }
+
                 setcolor_row(index_row);
                 HdRow2.Value = Convert.ToString(index_row);
 
@@ -226,6 +236,7 @@ namespace Saving.Applications.shrlon.ws_sl_printdept_ctrl
             catch (Exception ex)
             {
                 LtServerMessage.Text = WebUtil.ErrorMessage(ex);
+                printFailed = true;
             }
         }
 
@@ -295,8 +306,11 @@ namespace Saving.Applications.shrlon.ws_sl_printdept_ctrl
         {
 
             // Rewrites the message with the current list row count on every request that reaches
-            // this method.
-            LtServerMessage.Text = WebUtil.CompleteMessage("มีจำนวนทั้งหมด  " + dsList.RowCount.ToString("#,##0") + " สัญญา");
+            // this method, unless printing failed on this request.
+            if (!printFailed)
+            {
+                LtServerMessage.Text = WebUtil.CompleteMessage("มีจำนวนทั้งหมด  " + dsList.RowCount.ToString("#,##0") + " สัญญา");
+            }
         }
     }//-- end of class   
 }
