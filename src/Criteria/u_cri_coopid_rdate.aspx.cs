@@ -105,7 +105,7 @@ namespace Saving.Criteria
             }
             catch
             {
-                ReportName.Text = "[" + rid + "]";
+                ReportName.Text = "[" + HttpUtility.HtmlEncode(rid) + "]";
             }
 
             LinkBack.PostBackUrl = String.Format("~/ReportDefault.aspx?app={0}&gid={1}", app, gid);
