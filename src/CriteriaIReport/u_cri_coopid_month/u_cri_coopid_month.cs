@@ -107,7 +107,7 @@ namespace Saving.CriteriaIReport.u_cri_coopid_month
                
                     iReportArgument args = new iReportArgument();
                    
-                    args.Add("as_coopid", iReportArgumentType.String, state.SsCoopControl);//รหัสสหกรณ์
+                    args.Add("as_coopid", iReportArgumentType.String, coop_id);//รหัสสหกรณ์
                     // The year and month text are joined as they are, e.g. 2024 and "03" give
                     // "202403".
                     args.Add("as_month", iReportArgumentType.String, year + month);//ปีและเดือน
