@@ -184,7 +184,7 @@ GROUP BY DPDEPTMASTER.DEPTTYPE_CODE,
 
         /// <summary>
         /// Deposits are statement items whose type code starts with D, O or T. Placeholders: {0}
-        /// start, {3} end, {1} account, {2} session coop.
+        /// start, {3} end, {1} account, {2} selected coop.
         /// </summary>
         private decimal GetDeptAmt(string p, DateTime adtm_start, DateTime adtm_end)
         {
@@ -193,7 +193,7 @@ GROUP BY DPDEPTMASTER.DEPTTYPE_CODE,
             string sqlText = @"select sum(dpdeptstatement.deptitem_amt) as seq_no from dpdeptstatement where 
             (dpdeptstatement.operate_date between {0} and {3}) and dpdeptstatement.deptaccount_no={1} 
             and dpdeptstatement.coop_id={2} and  substr( DEPTITEMTYPE_CODE ,1,1) in ( 'D','O','T' ) and item_status=1 ";
-            sqlText = WebUtil.SQLFormat(sqlText, adtm_start, p, state.SsCoopId, adtm_end);
+            sqlText = WebUtil.SQLFormat(sqlText, adtm_start, p, dsMain.DATA[0].coop_id, adtm_end);
 
             Sdt dt = WebUtil.QuerySdt(sqlText);
             if (dt.Next())
@@ -212,7 +212,7 @@ GROUP BY DPDEPTMASTER.DEPTTYPE_CODE,
             string sqlText = @"select sum(dpdeptstatement.deptitem_amt) as seq_no from dpdeptstatement where 
             (dpdeptstatement.operate_date between {0} and {3}) and dpdeptstatement.deptaccount_no={1} 
             and dpdeptstatement.coop_id={2} and  substr( DEPTITEMTYPE_CODE ,1,1) in ( 'W','C' ) and item_status=1 ";
-            sqlText = WebUtil.SQLFormat(sqlText, adtm_start, p, state.SsCoopId, adtm_end);
+            sqlText = WebUtil.SQLFormat(sqlText, adtm_start, p, dsMain.DATA[0].coop_id, adtm_end);
             Sdt dt = WebUtil.QuerySdt(sqlText);
             if (dt.Next())
             {
@@ -230,7 +230,7 @@ GROUP BY DPDEPTMASTER.DEPTTYPE_CODE,
             string sqlText = @"select sum(dpdeptstatement.deptitem_amt) as seq_no from dpdeptstatement where 
             (dpdeptstatement.operate_date between {0} and {3}) and dpdeptstatement.deptaccount_no={1} 
             and dpdeptstatement.coop_id={2} and  substr( DEPTITEMTYPE_CODE ,1,1) in (  'I' ) and item_status=1 ";
-            sqlText = WebUtil.SQLFormat(sqlText, adtm_start, p, state.SsCoopId, adtm_end);
+            sqlText = WebUtil.SQLFormat(sqlText, adtm_start, p, dsMain.DATA[0].coop_id, adtm_end);
             Sdt dt = WebUtil.QuerySdt(sqlText);
             if (dt.Next())
             {
@@ -253,13 +253,13 @@ GROUP BY DPDEPTMASTER.DEPTTYPE_CODE,
             if (adtm_start == acc_year) adtm_start = acc_year.AddDays(1);
 
             string sqlText = @"select max(seq_no) as seq_no from dpdeptstatement where operate_date < {0} and deptaccount_no={1} and coop_id={2} ";
-            sqlText = WebUtil.SQLFormat(sqlText, adtm_start, p, state.SsCoopId);
+            sqlText = WebUtil.SQLFormat(sqlText, adtm_start, p, dsMain.DATA[0].coop_id);
 
             Sdt dt = WebUtil.QuerySdt(sqlText);
             if (dt.Next())
             {
                 sqlText = @"select prncbal from dpdeptstatement where seq_no={0} and deptaccount_no={1} and coop_id={2} ";
-                sqlText = WebUtil.SQLFormat(sqlText, dt.GetInt32("seq_no"), p, state.SsCoopId);
+                sqlText = WebUtil.SQLFormat(sqlText, dt.GetInt32("seq_no"), p, dsMain.DATA[0].coop_id);
                 Sdt dt2 = WebUtil.QuerySdt(sqlText);
                 if (dt2.Next())
                 {
@@ -278,12 +278,12 @@ GROUP BY DPDEPTMASTER.DEPTTYPE_CODE,
         {
             decimal ReturnValue = 0;
             string sqlText = @"select max(seq_no) as seq_no from dpdeptstatement where operate_date <= {0} and deptaccount_no={1} and coop_id={2} ";
-            sqlText = WebUtil.SQLFormat(sqlText, adtm_end, p, state.SsCoopId);
+            sqlText = WebUtil.SQLFormat(sqlText, adtm_end, p, dsMain.DATA[0].coop_id);
             Sdt dt = WebUtil.QuerySdt(sqlText);
             if (dt.Next())
             {
                 sqlText = @"select prncbal from dpdeptstatement where seq_no={0} and deptaccount_no={1} and coop_id={2} ";
-                sqlText = WebUtil.SQLFormat(sqlText, dt.GetInt32("seq_no"), p, state.SsCoopId);
+                sqlText = WebUtil.SQLFormat(sqlText, dt.GetInt32("seq_no"), p, dsMain.DATA[0].coop_id);
                 Sdt dt2 = WebUtil.QuerySdt(sqlText);
                 if (dt2.Next())
                 {
