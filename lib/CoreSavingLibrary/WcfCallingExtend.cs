@@ -130,6 +130,10 @@ namespace Saving
 
             endpoint.Binding = binding;
             endpoint.Address = ServiceUrl(name);
+            if (endpoint.Address.Uri.Scheme == Uri.UriSchemeHttps)
+            {
+                binding.Security.Mode = BasicHttpSecurityMode.Transport;
+            }
         }
     }
 }
