@@ -21,6 +21,7 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_ctrl
         protected DsList dsList;
         protected HiddenField HdRow, HdRow2, HdPayinslipno, HdPayoutslipno, Hdtype, HdSP, HdLoancontract;
         private CoreSavingLibrary.WcfNDeposit.n_depositClient ndept;
+        private bool printFailed;
 
         [JsPostBack]
         public string PostShowData { get; set; }
@@ -248,6 +249,7 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_ctrl
             {
                 // Any failure is shown on the page as a message rather than ending the request.
                 this.LtServerMessage.Text = WebUtil.ErrorMessage(ex);
+                printFailed = true;
             }
         }
 
@@ -310,8 +312,11 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_ctrl
         public void WebSheetLoadEnd()
         {
             // Runs on every request, so the count always reflects the list as it stands after this
-            // request's events.
-            LtServerMessage.Text = WebUtil.CompleteMessage("มีจำนวนทั้งหมด  " + dsList.RowCount.ToString("#,##0") + " สัญญา");
+            // request's events, unless printing failed on this request.
+            if (!printFailed)
+            {
+                LtServerMessage.Text = WebUtil.CompleteMessage("มีจำนวนทั้งหมด  " + dsList.RowCount.ToString("#,##0") + " สัญญา");
+            }
         }
     }
 }

@@ -33,6 +33,7 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_share_ctrl
         /// Deposit service client, set on every load in WebSheetLoadBegin.
         /// </summary>
         n_depositClient ndept;
+        private bool printFailed;
 
         [JsPostBack]
         public String PostShowData { get; set; }
@@ -184,8 +185,15 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_share_ctrl
                         setcolordefault(value_row - 1);
                     }
                 }
+                if (value_row >= dsList.RowCount)
+                {
+                    if (value_row > 0)
+                    {
+                        setcolor_row(value_row - 1);
+                    }
+                    return;
+                }
                 setcolor_row(value_row);
-                // Needs value_row < dsList.RowCount; past the last row the DATA indexer throws.
                 DwUtil.RetrieveDataWindow(DwPrintPrompt2, "sl_print_book.pbl", null, state.SsCoopControl, dsList.DATA[value_row].MEMBER_NO);
                 DwUtil.RetrieveDataWindow(dw_data_2, "sl_print_book.pbl", null, state.SsCoopControl, dsList.DATA[value_row].MEMBER_NO);
                 // Stores the new index so the next call moves on from this row.
@@ -288,6 +296,7 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_share_ctrl
             {
                 // Any other error stops the rest of the print and is shown as a server message.
                 LtServerMessage.Text = WebUtil.ErrorMessage(ex);
+                printFailed = true;
             }
         }
         /// <summary>
@@ -341,7 +350,10 @@ namespace Saving.Applications.shrlon.ws_sl_printcard_share_ctrl
         /// </summary>
         public void WebSheetLoadEnd()
         {
-            LtServerMessage.Text = WebUtil.CompleteMessage("มีจำนวนทั้งหมด  " + dsList.RowCount.ToString("#,##0") + " รายการ");
+            if (!printFailed)
+            {
+                LtServerMessage.Text = WebUtil.CompleteMessage("มีจำนวนทั้งหมด  " + dsList.RowCount.ToString("#,##0") + " รายการ");
+            }
 
         }
     }
