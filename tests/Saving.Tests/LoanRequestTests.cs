@@ -222,6 +222,16 @@ namespace Saving.Tests
 
             Post(site, "jsPostPeople", F("dw_main", 1, "people_no2"), "1100");
             Assert.Equal("เจ้าหน้าที่ค้ำ", V(site, "dw_main", 1, "people_name2"));
+
+            // a guarantor already backing more running contracts than the loan type allows (2)
+            Member("110028", "ค้ำ", 0);
+            for (int i = 1; i <= 3; i++)
+            {
+                Site.Exec("insert into lncontmaster (coop_id, loancontract_no, member_no, loantype_code, contract_status) values ('000101', @p0, '110028', '11', 1)", "G110028" + i);
+                Site.Exec("insert into lncontcoll (coop_id, loancontract_no, loancolltype_code, ref_collno) values ('000101', @p0, '04', '110028')", "G110028" + i);
+            }
+            Post(site, "jsGetMemberCollno", Hd("HdRefcoll"), "110028", Hd("HdRefcollrow"), "2");
+            Assert.Contains("ค้ำประกันไปแล้ว :3 สัญญา", site.Html);
         }
 
         [Fact]

@@ -143,6 +143,12 @@ namespace Saving.Tests
             Assert.Equal("CCL", stm.Rows[2]["mavitemtype_code"]);
             Assert.Equal(800m, Convert.ToDecimal(stm.Rows[2]["mav_amt"]));
             Assert.Equal(6200m, Convert.ToDecimal(stm.Rows[2]["mav_bal"]));
+
+            // a cancelled payment is not cancelled again
+            site.JsPostBack("PostCancel");
+            Assert.Contains("ยกเลิกไม่สำเร็จ", site.Html);
+            Assert.Equal(6200m, Balance("S080011"));
+            Assert.Equal(3, Statement("S080011").Rows.Count);
         }
 
         [Fact]

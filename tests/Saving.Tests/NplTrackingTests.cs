@@ -69,8 +69,13 @@ namespace Saving.Tests
             Contract("C060001A", "060001", 1, 1000m);
             Contract("C060001B", "060001", 1, 2000m);
             Contract("C060001C", "060001", 0, 0m);
+            Member("060012", "สมพร");
+            Contract("C060012A", "060012", 1, 500m);
 
-            Site site = EnterMember("60001");
+            // another member entered first leaves none of his contracts behind
+            Site site = EnterMember("60012");
+            site.JsPostBack("PostMemberNo", new Dictionary<string, string> { { site.FieldName("member_no"), "60001" } });
+            Assert.DoesNotContain("C060012A", site.Html);
             Assert.Contains("สมศักดิ์", site.Html);
             Assert.Contains("C060001A", site.Html);
             Assert.Contains("C060001B", site.Html);

@@ -149,6 +149,10 @@ namespace Saving.Tests
             Assert.True(Highlighted(site, 1));
             Assert.Equal(new[] { "PrintHeadCardLoan: 000101,05C1302" }, Printed(site));
             Assert.Equal(1m, Dw(site, "DwPrintPrompt2", "lastpage_no_card"));
+            // past the last row the selection stays there and nothing prints
+            site.JsPostBack("PostMemberNo");
+            Assert.True(Highlighted(site, 1));
+            Assert.Empty(Printed(site));
         }
 
         [Fact]
@@ -262,6 +266,8 @@ namespace Saving.Tests
             Assert.Equal(6m, Dw(site, "DwPrintPrompt2", "lastrec_no_card"));
             site.JsPostBack("PostMemberNo");
             Assert.Empty(Printed(site));
+            site.JsPostBack("PostMemberNo");
+            Assert.True(Highlighted(site, 1));
         }
 
         [Fact]
@@ -296,6 +302,7 @@ namespace Saving.Tests
             Assert.Contains("มีจำนวนทั้งหมด  2 สัญญา", site.Html);
             Assert.Contains("value=\"05C3102\"", Row(site, 1));
 
+            site.JsPostBack("PostMemberNo");
             site.JsPostBack("PostMemberNo");
             site.JsPostBack("PostMemberNo");
             Assert.False(Highlighted(site, 0));
