@@ -134,8 +134,8 @@ namespace Saving.Applications.shrlon.ws_sl_npl_mavpayout_ctrl
                    pb.SQL.Clear();
 
                    decimal seq_no = 0;
-                   // seq_no ends as the value from the last row the query returns, plus one; with
-                   // no rows for the lawsuit it becomes 1.
+                   // seq_no ends as the lawsuit's highest seq_no, plus one; with no rows for the
+                   // lawsuit it becomes 1.
                    SQL = @"select seq_no from lnnplsuemavstatement where sue_no = {1} and coop_id = {0} order by seq_no";
                    SQL = WebUtil.SQLFormat(SQL, state.SsCoopControl, dsMain.DATA[0].SUE_NO);
                    dw_sdt = WebUtil.QuerySdt(SQL);
@@ -221,7 +221,7 @@ namespace Saving.Applications.shrlon.ws_sl_npl_mavpayout_ctrl
                     pb.SQL.Clear();
 
                     decimal seq_no = 0;
-                    // Same numbering as in a cancel: last returned seq_no plus one, or 1 for a
+                    // Same numbering as in a cancel: highest seq_no plus one, or 1 for a
                     // lawsuit's first line.
                     SQL = @"select seq_no from lnnplsuemavstatement where sue_no = {1} and coop_id = {0} order by seq_no";
                     SQL = WebUtil.SQLFormat(SQL,state.SsCoopControl,dsMain.DATA[0].SUE_NO);

@@ -22,7 +22,8 @@ namespace Saving.Applications.shrlon.ws_sl_recal_interest_ctrl
             if (eventArg == this.PostContractNo)
             {
                 // The contract number is read from the first row of dsContmain, so this retrieve
-                // must run before the statement is loaded. If it returns no rows, DATA[0] throws.
+                // must run before the statement is loaded. If it returns no rows, the form keeps its
+                // blank row, and the statement is retrieved for an empty number.
                 dsContmain.Retrieve();
                 dsContstm.Retrieve(dsContmain.DATA[0].LOANCONTRACT_NO);
             }
