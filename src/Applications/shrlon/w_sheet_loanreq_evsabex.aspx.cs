@@ -1,6 +1,3 @@
-#define TRACE
-#define True
-#undef False
 using System;
 using System.Web;
 using System.Web.Security;

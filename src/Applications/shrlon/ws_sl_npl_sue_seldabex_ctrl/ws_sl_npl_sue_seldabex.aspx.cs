@@ -324,7 +324,7 @@ namespace Saving.Applications.shrlon.ws_sl_npl_sue_seldabex_ctrl
                     dsMain.DATA[0].SUE_NO = sue_no;
                     ex.AddFormView(dsMain, ExecuteType.Insert);
                     ex.Execute();
-                    s_sue = (string)sue_no;
+                    s_sue = sue_no;
                 }
                 else
                 {
