@@ -48,7 +48,7 @@ namespace Saving.Tests
         }
 
         [Fact]
-        public void CoopMonthReportSendsCoopControlAndAccountYearWithMonth()
+        public void CoopMonthReportSendsTheChosenCoopAndAccountYearWithMonth()
         {
             Site site = new Site();
             site.Get(Month + "?gid=G13&rid=R13B");

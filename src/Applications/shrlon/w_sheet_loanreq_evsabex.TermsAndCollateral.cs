@@ -323,7 +323,7 @@ namespace Saving.Applications.shrlon
         }
         private void CheckCollPermiss()
         {
-            string member_no = "", ls_sql = "", as_collno = "", as_colltype = "";
+            string ls_ltptype = "", ls_sql = "", as_collno = "", as_colltype = "";
             int row_coll;
             try
             {
@@ -334,9 +334,8 @@ namespace Saving.Applications.shrlon
             {
                 row_coll = 1;
             }
-            // member_no holds the loan type code here. That value is what the validity check below
-            // receives.
-            member_no = dw_main.GetItemString(1, "loantype_code");
+            // The validity check below receives the request's loan type.
+            ls_ltptype = dw_main.GetItemString(1, "loantype_code");
             try
             {
                 as_colltype = dw_coll.GetItemString(row_coll, "loancolltype_code");
@@ -398,7 +397,7 @@ namespace Saving.Applications.shrlon
                     if (as_colltype == "04")//ผู้ค้ำประกัน
                     {
                         int li_guarcoll = 0;
-                        li_guarcoll = wcf.NShrlon.of_isvalidcoll(state.SsWsPass, member_no, as_colltype, state.SsCoopControl, as_collno);
+                        li_guarcoll = wcf.NShrlon.of_isvalidcoll(state.SsWsPass, ls_ltptype, as_colltype, state.SsCoopControl, as_collno);
                         if (li_guarcoll == 1 && as_collno != "")
                         {
                             DateTime ld_loanrequestdate = dw_main.GetItemDateTime(1, "loanrequest_date");
