@@ -136,6 +136,18 @@ namespace Saving.Tests
 
             site = Start("119999");
             Assert.Contains("ไม่พบเลขทะเบียนสมาชิกคนนี้ #119999 กรุณาตรวจสอบ", site.Html);
+
+            // an associate member whose group is not listed for the loan type
+            Setup("110004");
+            Site.Exec("update mbmembmaster set member_type = 2 where member_no = '110004'");
+            Assert.Contains("สมาชิกสมทบกลุ่มนี้ไม่ได้รับอนุญาติให้กู้เงินประเภทนี้", Start("110004").Html);
+
+            // a running contract of a type that pauses the loan type asked for
+            Setup("110005");
+            Site.Exec("delete from lnloantypepause where loantype_code = '19'");
+            Site.Exec("insert into lnloantypepause (coop_id, loantype_code, loantype_pause) values ('000101', '19', '11')");
+            Site.Exec("update lncontmaster set loantype_code = '19' where loancontract_no = 'L1100052'");
+            Assert.Contains("สมาชิกคนนี้มีเงินกู้ L1100052(19) อยู่ ไม่สามารถกู้เงินประเภทนี้ได้อีก", Start("110005").Html);
         }
 
         [Fact]
@@ -162,6 +174,10 @@ namespace Saving.Tests
             Post(site, "jsPostprincipal_payment", Hd("Hdmthexprow"), "2", F("dw_periodpay", 2, "principal_payment"), "40000");
             Assert.Equal(28625m, N(site, "dw_periodpay", 3, "principal_payment"));
             Assert.Equal(28625m, N(site, "dw_periodpay", 10, "principal_payment"));
+            // the last period edited: no later period to spread over
+            Post(site, "jsPostprincipal_payment", Hd("Hdmthexprow"), "10", F("dw_periodpay", 10, "principal_payment"), "30000");
+            Assert.Equal(30000m, N(site, "dw_periodpay", 10, "principal_payment"));
+            Assert.Equal(28625m, N(site, "dw_periodpay", 9, "principal_payment"));
 
             Post(site, "jsPostExpireperiod_date", Hd("Hdmthexprow"), "1", F("dw_periodpay", 1, "expireperiod_tdate"), "01062570");
             Assert.Equal("01062571", V(site, "dw_periodpay", 2, "expireperiod_tdate"));
@@ -217,6 +233,8 @@ namespace Saving.Tests
             Post(site, "choose_province");
             Assert.Equal("110002", V(site, "dw_collmate", 1, "mate_no"));
             Assert.Equal("นครทดสอบ", V(site, "dw_collmate", 2, "province"));
+            // each guarantor row has its mate row, the fourth one too
+            Assert.Equal("110029", V(site, "dw_collmate", 4, "mate_no"));
             Post(site, "choose_province2", Hd("HdRowMate"), "1");
             Assert.Contains("<option value=\"อำเภอสอง\">", site.Html);
 
@@ -301,10 +319,24 @@ namespace Saving.Tests
             Site.Exec("update cmdocumentcontrol set last_documentno = 41 where coop_id = '000101' and document_code = 'CONTNO11_1'");
             Site site = new Site();
             site.Get(Page);
+            Site.Exec("delete from cmdocumentcontrol where coop_id = '000102'");
+            Site.Exec("insert into cmdocumentcontrol (coop_id, document_code, document_prefix, document_length, last_documentno) values ('000102', 'CONTNO11_1', '', 8, 7)");
             Post(site, "jsCheckloancontract_no", F("dw_main", 1, "loancontract_no"), "ABC/1");
-            Assert.Equal("ABC/100041", V(site, "dw_main", 1, "loancontract_no"));
+            Assert.Equal("ABC/100042", V(site, "dw_main", 1, "loancontract_no"));
             Assert.Equal(42m, Convert.ToDecimal(Site.Scalar("select last_documentno from cmdocumentcontrol where coop_id = '000101' and document_code = 'CONTNO11_1'")));
+            Assert.Equal(7m, Convert.ToDecimal(Site.Scalar("select last_documentno from cmdocumentcontrol where coop_id = '000102'")));
             Assert.DoesNotContain("มีอยู่ในระบบแล้ว", site.Html);
+
+            // the number made from the prefix is the one checked
+            Site.Exec("delete from lncontmaster where loancontract_no = 'ABC/100043'");
+            Site.Exec("insert into lncontmaster (coop_id, loancontract_no, member_no, contract_status) values ('000101', 'ABC/100043', '110001', 1)");
+            Post(site, "jsCheckloancontract_no", F("dw_main", 1, "loancontract_no"), "ABC/1");
+            Assert.Contains("เลขสัญญา:ABC/100043')", site.Html);
+
+            // a number shorter than a prefix is only checked
+            Post(site, "jsCheckloancontract_no", F("dw_main", 1, "loancontract_no"), "AB");
+            Assert.Equal("AB", V(site, "dw_main", 1, "loancontract_no"));
+            Assert.Equal(43m, Convert.ToDecimal(Site.Scalar("select last_documentno from cmdocumentcontrol where coop_id = '000101' and document_code = 'CONTNO11_1'")));
         }
 
         [Fact]
@@ -397,6 +429,9 @@ namespace Saving.Tests
             Assert.Equal("12", V(site, "dw_main", 1, "loantype_code_1"));
             site.PostBack("Command", "SaveWebSheet");
             Assert.Equal("12", Site.Scalar("select loantype_code from lnreqloan where loanrequest_docno = 'RQ110101'"));
+            // a new page starts from the first loan type again
+            site.Get(Page);
+            Assert.NotEqual("12", V(site, "dw_main", 1, "loantype_code"));
         }
 
         [Fact]

@@ -84,11 +84,12 @@ namespace Saving.Applications.shrlon
                 }
                 int i = 1;
                 // Guarantor rows (type 04) are copied in the order they appear, filling mate rows
-                // 1, 2 and so on.
+                // 1, 2 and so on; a mate row is added for each guarantor past the second.
                 for (int k = 1; k <= dw_coll.RowCount; k++)
                 {
                     if (dw_coll.GetItemString(k, "loancolltype_code") == "04")
                     {
+                        if (i > dw_collmate.RowCount) dw_collmate.InsertRow(0);
                         dw_collmate.SetItemString(i, "mate_name", dw_coll.GetItemString(k, "description"));
                         dw_collmate.SetItemString(i, "mate_no", dw_coll.GetItemString(k, "ref_collno"));
                         i++;
@@ -237,18 +238,16 @@ namespace Saving.Applications.shrlon
                 query = "";
                 a = "";
                 a = dw_main.GetItemString(1, "loancontract_no");
-                if (a.Length < 6)
+                if (a.Length == 5)
                 {
-                    // Contract numbers shorter than six characters are treated as a prefix to be
+                    // A contract number of five characters is treated as a prefix to be
                     // completed. Characters 4 and 5 pick the counter: "/1" uses CONTNO11_1 and
                     // "/ข" uses CONTNO14_1. Any other prefix uses the document code of the
-                    // selected loan type. Substring(3, 2) needs at least five characters, so a
-                    // shorter prefix throws here.
+                    // selected loan type. A shorter number is only checked below.
                     if (a.Substring(3, 2) == "/1")//สัญญาปกติ
                     {
-                        // The query returns last_documentno + 1 and the code subtracts 1 again, so
-                        // the number placed in the contract is the counter's current value. Only
-                        // the UPDATE below moves the counter on.
+                        // The query returns last_documentno + 1, the number after the last one
+                        // issued. Only the UPDATE below moves the counter on.
                         query = " select (cmdocumentcontrol.last_documentno+1)as last_documentno,cmdocumentcontrol.document_code from cmdocumentcontrol  where cmdocumentcontrol.document_code='CONTNO11_1' and cmdocumentcontrol.coop_id = '" + state.SsCoopId + "' ";
                         Sdt hw = WebUtil.QuerySdt(query);
                         if (hw.Next())
@@ -264,20 +263,17 @@ namespace Saving.Applications.shrlon
                             b = last_docnumber.Length;
                             runnum = Convert.ToDouble(last_docnumber.Substring(0, Convert.ToInt16(b)));
                             coop_id = state.SsCoopId;
-                            runnum = runnum - 1;
-                            // Worked example: a stored counter of 41 comes back as 42 and becomes
-                            // 41 again. "000" + "41" gives "00041", so the prefix "AB/1X" becomes
-                            // "AB/1X00041". The padding is always three zeros, whatever the length
-                            // of the number.
+                            // Worked example: a stored counter of 41 comes back as 42. "000" + "42"
+                            // gives "00042", so the prefix "AB/1X" becomes "AB/1X00042". The
+                            // padding is always three zeros, whatever the length of the number.
                             new_docnum = "000" + runnum.ToString();
                             new_docnum = a.Substring(0, 5) + new_docnum;
                             dw_main.SetItemString(1, "loancontract_no", new_docnum);
                             String update_doc;
                             update_doc = "";
-                            // The counter is raised by one after the number has been written into
-                            // the screen. The UPDATE filters only on document_code, not on
-                            // coop_id.
-                            update_doc = " update cmdocumentcontrol last_documentno set  last_documentno = last_documentno+1 where document_code = '" + hw.GetString("document_code") + "'";
+                            // The counter of this coop is raised by one after the number has been
+                            // written into the screen.
+                            update_doc = " update cmdocumentcontrol last_documentno set  last_documentno = last_documentno+1 where document_code = '" + hw.GetString("document_code") + "' and coop_id = '" + state.SsCoopId + "'";
                             WebUtil.QuerySdt(update_doc);
                         }
                     }
@@ -300,13 +296,12 @@ namespace Saving.Applications.shrlon
                             b = last_docnumber.Length;
                             runnum = Convert.ToDouble(last_docnumber.Substring(0, Convert.ToInt16(b)));
                             coop_id = state.SsCoopId;
-                            runnum = runnum - 1;
                             new_docnum = "000" + runnum.ToString();
                             new_docnum = a.Substring(0, 5) + new_docnum;
                             dw_main.SetItemString(1, "loancontract_no", new_docnum);
                             String update_doc;
                             update_doc = "";
-                            update_doc = " update cmdocumentcontrol last_documentno set  last_documentno = last_documentno+1 where document_code = '" + hw.GetString("document_code") + "'";
+                            update_doc = " update cmdocumentcontrol last_documentno set  last_documentno = last_documentno+1 where document_code = '" + hw.GetString("document_code") + "' and coop_id = '" + state.SsCoopId + "'";
                             WebUtil.QuerySdt(update_doc);
                         }
                     }
@@ -314,7 +309,7 @@ namespace Saving.Applications.shrlon
                     {
                         // The counter is found through the loan type's document_code. The left
                         // join gives a row even when no counter matches that code.
-                        query = " select (cmdocumentcontrol.last_documentno+1)as last_documentno,cmdocumentcontrol.document_code from lnloantype left join  cmdocumentcontrol on trim(lnloantype.document_code) = trim(cmdocumentcontrol.document_code) where lnloantype.loantype_code ='" + EscapeSql(dw_main.GetItemString(1, "loantype_code")) + "' and lnloantype.coop_id = '" + state.SsCoopId + "' ";
+                        query = " select (cmdocumentcontrol.last_documentno+1)as last_documentno,cmdocumentcontrol.document_code from lnloantype left join  cmdocumentcontrol on trim(lnloantype.document_code) = trim(cmdocumentcontrol.document_code) and cmdocumentcontrol.coop_id = lnloantype.coop_id where lnloantype.loantype_code ='" + EscapeSql(dw_main.GetItemString(1, "loantype_code")) + "' and lnloantype.coop_id = '" + state.SsCoopId + "' ";
                         Sdt hw = WebUtil.QuerySdt(query);
                         if (hw.Next())
                         {
@@ -329,20 +324,19 @@ namespace Saving.Applications.shrlon
                             b = last_docnumber.Length;
                             runnum = Convert.ToDouble(last_docnumber.Substring(0, Convert.ToInt16(b)));
                             coop_id = state.SsCoopId;
-                            runnum = runnum - 1;
                             new_docnum = "000" + runnum.ToString();
                             new_docnum = a.Substring(0, 5) + new_docnum;
                             dw_main.SetItemString(1, "loancontract_no", new_docnum);
                             String update_doc;
                             update_doc = "";
-                            update_doc = " update cmdocumentcontrol last_documentno set  last_documentno = last_documentno+1 where document_code = '" + hw.GetString("document_code") + "'";
+                            update_doc = " update cmdocumentcontrol last_documentno set  last_documentno = last_documentno+1 where document_code = '" + hw.GetString("document_code") + "' and coop_id = '" + state.SsCoopId + "'";
                             WebUtil.QuerySdt(update_doc);
                         }
                     }
                 }
                 // This runs for every contract number, whether it was generated above or typed in
-                // full. It uses the value read before generation, so a generated number is not the
-                // one checked.
+                // full, on the number now in the screen.
+                a = dw_main.GetItemString(1, "loancontract_no");
                 String ck, slip_ck;
                 ck = " select * from lncontmaster where  loancontract_no ='"
                     + EscapeSql(a) + "' and coop_id = '" + state.SsCoopId + "' ";
@@ -426,9 +420,9 @@ namespace Saving.Applications.shrlon
                     principal_sum = principal_sum + dw_periodpay.GetItemDecimal(i, "principal_payment");
                 }
                 loanrequest_amt = loanrequest_amt - principal_sum;
-                // The divisor is the number of rows after the edited one, so it is zero when the
-                // last period is edited.
-                all_principal = loanrequest_amt / (principal_all - editrow);
+                // The divisor is the number of rows after the edited one. When the last period is
+                // edited there is none, and no row is changed.
+                all_principal = principal_all > editrow ? loanrequest_amt / (principal_all - editrow) : 0;
                 for (int i = editrow; i < principal_all; i++)
                 {
                     dw_periodpay.SetItemDecimal(i + 1, "principal_payment", all_principal);

@@ -77,7 +77,7 @@ namespace Saving.Applications.shrlon
             try
             {
                 loantype = Session["loantypeCode"].ToString();
-                Session.Remove("loantype");
+                Session.Remove("loantypeCode");
             }
              catch
              {
@@ -714,7 +714,7 @@ namespace Saving.Applications.shrlon
 
                 sql = WebUtil.SQLFormat(sql, state.SsCoopControl, ls_loantype, membtype_code);
                 DataTable dt = WebUtil.Query(sql);
-                if (dt.Rows.Count < 0)
+                if (dt.Rows.Count == 0)
                 {
                     LtServerMessage.Text = WebUtil.ErrorMessage("สมาชิกสมทบกลุ่มนี้ไม่ได้รับอนุญาติให้กู้เงินประเภทนี้ กรุณาตรวจสอบ");
                     return false;
@@ -735,7 +735,7 @@ namespace Saving.Applications.shrlon
 
             sql = WebUtil.SQLFormat(sql, state.SsCoopControl, member_no, ls_loantype);
             DataTable dt2 = WebUtil.Query(sql);
-            if (dt2.Rows.Count < 0)
+            if (dt2.Rows.Count > 0)
             {
                 ls_ctconttype = dt2.Rows[0]["loancontract_no"] + "";
                 ls_ctlontyp = dt2.Rows[0]["loantype_code"] + "";
