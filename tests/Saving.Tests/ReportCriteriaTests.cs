@@ -122,6 +122,12 @@ namespace Saving.Tests
             Assert.Matches("^\\d{14}_G13_R13C\\.pdf$", report[0]);
             Assert.Equal("report: R13C\ngroup: G13\ntitle: \nadtm_bf (Date): 2026-11-30\nadtm_start (Date): 2026-12-01\nadtm_end (Date): 2026-12-31\n"
                 + "as_start_type (String): 13\nas_end_type (String): 13\nmembgroup_start (String): 1301\nmembgroup_end (String): 1302\ncoop_id (String): 000101\n", report[1]);
+
+            // a range that ends before the work date
+            Dictionary<string, string> november = Criteria(site, "01/11/2569");
+            november[site.FieldName("adtm_end")] = "30/11/2569";
+            site.PostBack("Command", "RunReport", november);
+            Assert.Equal("000101 130001 13 1301 0 1000 0 0 1000", Movement("1300000001"));
         }
 
         [Fact]

@@ -102,8 +102,7 @@ namespace Saving.CriteriaIReport.u_cri_date3_stype_etype_group2_coopid
                 string membgroup_start = dsMain.DATA[0].membgroup_start;
                 string membgroup_end = dsMain.DATA[0].membgroup_end;
                 string coop_id = dsMain.DATA[0].coop_id;
-                // acc_year is the session work date. It is the lower date bound of the account
-                // query and the cut-off check in GetBFDept.
+                // acc_year is the session work date, the cut-off check in GetBFDept.
                 DateTime acc_year = state.SsWorkDate;
 
                 // Every row of dpdeptreportstm is removed, with no coop or user filter, before
@@ -133,9 +132,9 @@ GROUP BY DPDEPTMASTER.DEPTTYPE_CODE,
          DPDEPTMASTER.DEPTACCOUNT_NO,
          DPDEPTMASTER.DEPTACCOUNT_NAME
 ";
-                // Placeholder order: {0} is adtm_end, {1} is the work date, {2}/{3} are the type
+                // Placeholder order: {0} is adtm_end, {1} is adtm_start, {2}/{3} are the type
                 // range, {4}/{5} the group range, and {6} the coop.
-                sql = WebUtil.SQLFormat(sql, adtm_end, acc_year, as_start_type, as_end_type, membgroup_start, membgroup_end, coop_id);
+                sql = WebUtil.SQLFormat(sql, adtm_end, adtm_start, as_start_type, as_end_type, membgroup_start, membgroup_end, coop_id);
                 Sdt dt = WebUtil.QuerySdt(sql);
 
                 // One insert per account. Each account costs five separate lookups before its row
